@@ -76,7 +76,7 @@ namespace BitmapsStudy
 					break;
 
 				case BrandPropertyType.AppCloseDisabled :
-					image = CIntercomColorPict.Image;
+					image = CCloseButtonHighlightPict.Image;
 					break;
 
 				case BrandPropertyType.AppMinimize :
@@ -92,7 +92,7 @@ namespace BitmapsStudy
 					break;
 
 				case BrandPropertyType.AppMinimizeDisabled :
-					image = CBody1DispPict.Image;
+					image = CHeaderLongPict.Image;
 					break;
 
 				case BrandPropertyType.BGNone :

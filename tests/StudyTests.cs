@@ -36,6 +36,16 @@ namespace BitmapsStudy.Tests
 			}
 		}
 
+		[Fact]
+		public void DisabledButtonsAreTheFourthOfEachGroup()
+		{
+			using ( Study study = new Study() ) {
+				Assert.Same( BoxImage( study, "CCloseButtonHighlightPict" ), study.GetImage( BrandPropertyType.AppCloseDisabled ) );
+				Assert.Same( BoxImage( study, "CHeaderLongPict" ), study.GetImage( BrandPropertyType.AppMinimizeDisabled ) );
+				Assert.NotSame( study.GetImage( BrandPropertyType.AppMinimize ), study.GetImage( BrandPropertyType.AppCloseDisabled ) );
+			}
+		}
+
 		[Theory]
 		[InlineData( Study.AppType.CyreTec, "CTimeButtonDPict" )]
 		[InlineData( Study.AppType.BellavexVoiceAssist, "CFollowButtonGPict" )]
