@@ -1244,6 +1244,8 @@ namespace BitmapsStudy
 			this.Controls.Add(this.CPlayerBGPict);
 			this.Controls.Add(this.CBody3DispPict);
 			this.Controls.Add(this.CBody1DispPict);
+			this.Controls.Add(this.CMinimizeDownPict);
+			this.Controls.Add(this.CMinimizeHighlightPict);
 			this.Name = "Study";
 			this.Text = "Study";
 			((System.ComponentModel.ISupportInitialize)(this.CChatEdgePict)).EndInit();
