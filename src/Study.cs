@@ -31,8 +31,7 @@ namespace BitmapsStudy
 		/// <summary>
 		/// Returns the Image held by the PictureBox mapped to the requested slot, not a copy. Every
 		/// call for a slot returns the same object, so a caller that disposes or edits it affects
-		/// later callers. Slot names and control names do not match one-for-one, so go by this
-		/// switch and not by the control name.
+		/// later callers. A PictureBox that a slot returns is named for that slot.
 		/// </summary>
 		public Image GetImage( BrandPropertyType index )
 		{
@@ -45,264 +44,264 @@ namespace BitmapsStudy
 					// Three-way choice. CyreTec and BellavexVoiceAssist each get their own logo,
 					// and every other edition, including Default and Primary, gets the third.
 					if ( this.appType == AppType.CyreTec ) {
-						image = CTimeButtonDPict.Image;
+						image = CCompanyLogoCyreTecPict.Image;
 					}
 					else if ( this.appType == AppType.BellavexVoiceAssist ) {
-						image = CFollowButtonGPict.Image;
+						image = CCompanyLogoBellavexVoiceAssistPict.Image;
 					}
 					else {
-						image = CCloseButtonPict.Image;
+						image = CCompanyLogoPict.Image;
 					}
 					break;
 
 				case BrandPropertyType.HeaderShort :
-					image = CBodyNonePict.Image;
-					break;
-
-				case BrandPropertyType.HeaderLong :
-					image = CBody2DispPict.Image;
-					break;
-
-				case BrandPropertyType.AppClose :
-					image = CSpeedLinePict.Image;
-					break;
-
-				case BrandPropertyType.AppClosedown :
-					image = CTeacherControlColorPict.Image;
-					break;
-
-				case BrandPropertyType.AppCloseHighlight :
-					image = CModelStudentColorPict.Image;
-					break;
-
-				case BrandPropertyType.AppCloseDisabled :
-					image = CCloseButtonHighlightPict.Image;
-					break;
-
-				case BrandPropertyType.AppMinimize :
-					image = CIntercomColorPict.Image;
-					break;
-
-				case BrandPropertyType.AppMinimizeDown :
-					image = CPauseButtonDPict.Image;
-					break;
-
-				case BrandPropertyType.AppMinimizeHighlight :
 					image = CHeaderShortPict.Image;
 					break;
 
-				case BrandPropertyType.AppMinimizeDisabled :
+				case BrandPropertyType.HeaderLong :
 					image = CHeaderLongPict.Image;
 					break;
 
+				case BrandPropertyType.AppClose :
+					image = CAppClosePict.Image;
+					break;
+
+				case BrandPropertyType.AppClosedown :
+					image = CAppClosedownPict.Image;
+					break;
+
+				case BrandPropertyType.AppCloseHighlight :
+					image = CAppCloseHighlightPict.Image;
+					break;
+
+				case BrandPropertyType.AppCloseDisabled :
+					image = CAppCloseDisabledPict.Image;
+					break;
+
+				case BrandPropertyType.AppMinimize :
+					image = CAppMinimizePict.Image;
+					break;
+
+				case BrandPropertyType.AppMinimizeDown :
+					image = CAppMinimizeDownPict.Image;
+					break;
+
+				case BrandPropertyType.AppMinimizeHighlight :
+					image = CAppMinimizeHighlightPict.Image;
+					break;
+
+				case BrandPropertyType.AppMinimizeDisabled :
+					image = CAppMinimizeDisabledPict.Image;
+					break;
+
 				case BrandPropertyType.BGNone :
-					image = CBody1DispPict.Image;
+					image = CBGNonePict.Image;
 					break;
 
 				case BrandPropertyType.BGChatOnly :
-					image = CBody3DispPict.Image;
+					image = CBGChatOnlyPict.Image;
 					break;
 
 				case BrandPropertyType.BGPlayerOnly :
-					image = CPlayerBGPict.Image;
+					image = CBGPlayerOnlyPict.Image;
 					break;
 
 				case BrandPropertyType.BGPlayerAndChat :
-					image = CPlayerAndChatBGPict.Image;
+					image = CBGPlayerAndChatPict.Image;
 					break;
 
 				case BrandPropertyType.IntercomColor :
-					image = CFollowRHPict.Image;
+					image = CIntercomColorPict.Image;
 					break;
 
 				case BrandPropertyType.ModelStudentColor :
-					image = CFollowRDPict.Image;
+					image = CModelStudentColorPict.Image;
 					break;
 
 				case BrandPropertyType.TeacherControlColor :
-					image = CFollowRGPict.Image;
+					image = CTeacherControlColorPict.Image;
 					break;
 
 				case BrandPropertyType.PlayerButtonU :
-					image = CTranspLPict.Image;
+					image = CPlayerButtonUPict.Image;
 					break;
 
 				case BrandPropertyType.PlayerButtonUH :
-					image = CHangupButtonUPict.Image;
+					image = CPlayerButtonUHPict.Image;
 					break;
 
 				case BrandPropertyType.PlayerButtonUD :
-					image = CHangupButtonHPict.Image;
+					image = CPlayerButtonUDPict.Image;
 					break;
 
 				case BrandPropertyType.PlayerButtonD :
-					image = CHangupButtonDPict.Image;
+					image = CPlayerButtonDPict.Image;
 					break;
 
 				case BrandPropertyType.PlayerButtonDH :
-					image = CCallButtonUPict.Image;
+					image = CPlayerButtonDHPict.Image;
 					break;
 
 				case BrandPropertyType.PlayerButtonDD :
-					image = CCallButtonHPict.Image;
+					image = CPlayerButtonDDPict.Image;
 					break;
 				
 				case BrandPropertyType.PlayerButtonG :
-					image = CFollowRUPict.Image;
+					image = CPlayerButtonGPict.Image;
 					break;
 
 				case BrandPropertyType.CallButtonU :
-					image = CCallButtonDPict.Image;
+					image = CCallButtonUPict.Image;
 					break;
 
 				case BrandPropertyType.CallButtonUH :
-					image = CPauseButtonUPict.Image;
+					image = CCallButtonUHPict.Image;
 					break;
 
 				case BrandPropertyType.CallButtonUD :
-					image = CFollowLUPict.Image;
+					image = CCallButtonUDPict.Image;
 					break;
 
 				case BrandPropertyType.CallButtonD :
-					image = CFollowLGPict.Image;
+					image = CCallButtonDPict.Image;
 					break;
 
 				case BrandPropertyType.CallButtonDH :
-					image = CFollowLHPict.Image;
+					image = CCallButtonDHPict.Image;
 					break;
 
 				case BrandPropertyType.CallButtonDD :
-					image = CFollowLDPict.Image;
+					image = CCallButtonDDPict.Image;
 					break;
 
 				case BrandPropertyType.CallButtonG :
-					image = CFollowCGPict.Image;
+					image = CCallButtonGPict.Image;
 					break;
 
 				case BrandPropertyType.MessageButtonU :
-					image = CPlayButtonUPict.Image;
+					image = CMessageButtonUPict.Image;
 					break;
 
 				case BrandPropertyType.MessageButtonUH :
-					image = CPlayButtonHPict.Image;
+					image = CMessageButtonUHPict.Image;
 					break;
 
 				case BrandPropertyType.MessageButtonUD :
-					image = CPlayButtonDPict.Image;
+					image = CMessageButtonUDPict.Image;
 					break;
 
 				case BrandPropertyType.MessageButtonG :
-					image = CPauseButtonHPict.Image;
+					image = CMessageButtonGPict.Image;
 					break;
 
 				case BrandPropertyType.PlayerBG :
 					// Only Primary gets a different player background. Every other edition gets
-					// the CBody1ChatPict image.
+					// the CPlayerBGPict image.
 					if ( this.appType == AppType.Primary )
-						image = CFollowButtonHPict.Image;
+						image = CPlayerBGPrimaryPict.Image;
 					else
-						image = CBody1ChatPict.Image;
+						image = CPlayerBGPict.Image;
 					break;
 
 				case BrandPropertyType.PlayerAndChatBG :
 					// Primary returns the same image here as for PlayerBG, so in that edition both
 					// slots share one image object.
 					if ( this.appType == AppType.Primary )
-						image = CFollowButtonHPict.Image;
+						image = CPlayerBGPrimaryPict.Image;
 					else
-						image = CBody2PlayerPict.Image;
+						image = CPlayerAndChatBGPict.Image;
 					break;
 
 				case BrandPropertyType.PlayerDisplayDefaultBG :
-					image = CFollowCHPict.Image;
+					image = CPlayerDisplayDefaultBGPict.Image;
 					break;
 
 				case BrandPropertyType.PlayerDisplayGraphBG :
-					image = CFollowCDPict.Image;
+					image = CPlayerDisplayGraphBGPict.Image;
 					break;
 
 				case BrandPropertyType.BGChat :
-					image = CChatHighlightPict.Image;
+					image = CBGChatPict.Image;
 					break;
 
 				case BrandPropertyType.BGChatPlayer :
-					image = CChatEdgePict.Image;
+					image = CBGChatPlayerPict.Image;
 					break;
 
 				case BrandPropertyType.BGSpeed :
-					image = CFollowCUPict.Image;
+					image = CBGSpeedPict.Image;
 					break;
 
 				case BrandPropertyType.FollowLeftNormal :
-					image = CMessageButtonHPict.Image;
+					image = CFollowLeftNormalPict.Image;
 					break;
 
 				case BrandPropertyType.FollowLeftHilit :
-					image = CBody5StatusPict.Image;
+					image = CFollowLeftHilitPict.Image;
 					break;
 
 				case BrandPropertyType.FollowLeftActive :
-					image = CCloNamePict.Image;
+					image = CFollowLeftActivePict.Image;
 					break;
 
 				case BrandPropertyType.FollowLeftDisabled :
-					image = CMessageButtonUPict.Image;
+					image = CFollowLeftDisabledPict.Image;
 					break;
 
 				case BrandPropertyType.FollowCenterNormal :
-					image = CTranspSPict.Image;
+					image = CFollowCenterNormalPict.Image;
 					break;
 
 				case BrandPropertyType.FollowCenterHilit :
-					image = CBody4SwitchPict.Image;
+					image = CFollowCenterHilitPict.Image;
 					break;
 
 				case BrandPropertyType.FollowCenterActive :
-					image = CCloseDownPict.Image;
+					image = CFollowCenterActivePict.Image;
 					break;
 
 				case BrandPropertyType.FollowCenterDisabled :
-					image = CMessageButtonDPict.Image;
+					image = CFollowCenterDisabledPict.Image;
 					break;
 
 				case BrandPropertyType.FollowRightNormal :
-					image = CPlayerDisplayDefaultPict.Image;
+					image = CFollowRightNormalPict.Image;
 					break;
 
 				case BrandPropertyType.FollowRightHilit :
-					image = CPlayerDisplayGraphPict.Image;
+					image = CFollowRightHilitPict.Image;
 					break;
 
 				case BrandPropertyType.FollowRightActive :
-					image = CBodyTimeButtonPict.Image;
+					image = CFollowRightActivePict.Image;
 					break;
 
 				case BrandPropertyType.FollowRightDisabled :
-					image = COffTowerArtPict.Image;
+					image = CFollowRightDisabledPict.Image;
 					break;
 
 				case BrandPropertyType.PlayerTab1Front :
-					image = CCallButtonGPict.Image;
+					image = CPlayerTab1FrontPict.Image;
 					break;
 
 				case BrandPropertyType.PlayerTab1Back :
-					image = CTranspPict.Image;
+					image = CPlayerTab1BackPict.Image;
 					break;
 
 				case BrandPropertyType.PlayerTab2Front :
-					image = CFollowButtonUPict.Image;
+					image = CPlayerTab2FrontPict.Image;
 					break;
 
 				case BrandPropertyType.PlayerTab2Back :
-					image = CPauseButtonGPict.Image;
+					image = CPlayerTab2BackPict.Image;
 					break;
 
 				case BrandPropertyType.Ivona :
-					image = CFollowButtonDPict.Image;
+					image = CIvonaPict.Image;
 					break;
 
 				case BrandPropertyType.Nuance :
-					image = CTimeButtonUPict.Image;
+					image = CNuancePict.Image;
 					break;
 
 			}
@@ -312,72 +311,72 @@ namespace BitmapsStudy
 
 		#endregion
 
-		private PictureBox CChatEdgePict;
-		private PictureBox CChatHighlightPict;
-		private PictureBox CBody2PlayerPict;
-		private PictureBox CBody1ChatPict;
+		private PictureBox CBGChatPlayerPict;
+		private PictureBox CBGChatPict;
 		private PictureBox CPlayerAndChatBGPict;
 		private PictureBox CPlayerBGPict;
-		private PictureBox CBody3DispPict;
-		private PictureBox CBody1DispPict;
-		private PictureBox CBody2DispPict;
-		private PictureBox CBodyNonePict;
-		private PictureBox CCloseButtonPict;
+		private PictureBox CBGPlayerAndChatPict;
+		private PictureBox CBGPlayerOnlyPict;
+		private PictureBox CBGChatOnlyPict;
+		private PictureBox CBGNonePict;
 		private PictureBox CHeaderLongPict;
-		private PictureBox CCloseButtonHighlightPict;
 		private PictureBox CHeaderShortPict;
-		private PictureBox CPauseButtonDPict;
-		private PictureBox CIntercomColorPict;
-		private PictureBox CModelStudentColorPict;
+		private PictureBox CCompanyLogoPict;
+		private PictureBox CAppMinimizeDisabledPict;
+		private PictureBox CAppCloseDisabledPict;
+		private PictureBox CAppMinimizeHighlightPict;
+		private PictureBox CAppMinimizeDownPict;
+		private PictureBox CAppMinimizePict;
+		private PictureBox CAppCloseHighlightPict;
+		private PictureBox CAppClosedownPict;
+		private PictureBox CAppClosePict;
+		private PictureBox CPlayerDisplayGraphBGPict;
+		private PictureBox CPlayerDisplayDefaultBGPict;
+		private PictureBox CBGSpeedPict;
 		private PictureBox CTeacherControlColorPict;
-		private PictureBox CSpeedLinePict;
-		private PictureBox CFollowCDPict;
-		private PictureBox CFollowCHPict;
-		private PictureBox CFollowCUPict;
-		private PictureBox CFollowRGPict;
-		private PictureBox CFollowRDPict;
-		private PictureBox CFollowRHPict;
-		private PictureBox CFollowRUPict;
-		private PictureBox CPauseButtonHPict;
-		private PictureBox CPlayButtonDPict;
-		private PictureBox CPlayButtonHPict;
-		private PictureBox CPlayButtonUPict;
-		private PictureBox CFollowCGPict;
-		private PictureBox CFollowLDPict;
-		private PictureBox CFollowLHPict;
-		private PictureBox CFollowLGPict;
-		private PictureBox CFollowLUPict;
-		private PictureBox CPauseButtonUPict;
-		private PictureBox CCallButtonDPict;
-		private PictureBox CCallButtonHPict;
-		private PictureBox CCallButtonUPict;
-		private PictureBox CHangupButtonDPict;
-		private PictureBox CHangupButtonHPict;
-		private PictureBox CHangupButtonUPict;
-		private PictureBox CTranspLPict;
+		private PictureBox CModelStudentColorPict;
+		private PictureBox CIntercomColorPict;
+		private PictureBox CPlayerButtonGPict;
+		private PictureBox CMessageButtonGPict;
+		private PictureBox CMessageButtonUDPict;
+		private PictureBox CMessageButtonUHPict;
 		private PictureBox CMessageButtonUPict;
-		private PictureBox CMessageButtonHPict;
-		private PictureBox CMessageButtonDPict;
-		private PictureBox CTranspSPict;
-		private PictureBox COffTowerArtPict;
-		private PictureBox CPlayerDisplayDefaultPict;
-		private PictureBox CPlayerDisplayGraphPict;
-		private PictureBox CBody4SwitchPict;
-		private PictureBox CBody5StatusPict;
-		private PictureBox CBodyTimeButtonPict;
-		private PictureBox CCloseDownPict;
-		private PictureBox CCloNamePict;
+		private PictureBox CCallButtonGPict;
+		private PictureBox CCallButtonDDPict;
+		private PictureBox CCallButtonDHPict;
+		private PictureBox CCallButtonDPict;
+		private PictureBox CCallButtonUDPict;
+		private PictureBox CCallButtonUHPict;
+		private PictureBox CCallButtonUPict;
+		private PictureBox CPlayerButtonDDPict;
+		private PictureBox CPlayerButtonDHPict;
+		private PictureBox CPlayerButtonDPict;
+		private PictureBox CPlayerButtonUDPict;
+		private PictureBox CPlayerButtonUHPict;
+		private PictureBox CPlayerButtonUPict;
+		private PictureBox CFollowLeftDisabledPict;
+		private PictureBox CFollowLeftNormalPict;
+		private PictureBox CFollowCenterDisabledPict;
+		private PictureBox CFollowCenterNormalPict;
+		private PictureBox CFollowRightDisabledPict;
+		private PictureBox CFollowRightNormalPict;
+		private PictureBox CFollowRightHilitPict;
+		private PictureBox CFollowCenterHilitPict;
+		private PictureBox CFollowLeftHilitPict;
+		private PictureBox CFollowRightActivePict;
+		private PictureBox CFollowCenterActivePict;
+		private PictureBox CFollowLeftActivePict;
 		private PictureBox CMinimizeDownPict;
 		private PictureBox CMinimizeHighlightPict;
-		private PictureBox CTranspPict; 
-		private PictureBox CCallButtonGPict; 
-		private PictureBox CPauseButtonGPict;
-		private PictureBox CFollowButtonUPict; 
-		private PictureBox CFollowButtonDPict; 
-		private PictureBox CFollowButtonHPict;
-		private PictureBox CFollowButtonGPict;
-		private PictureBox CTimeButtonUPict; 
-		private PictureBox CTimeButtonDPict; 
+		private PictureBox CPlayerTab1BackPict; 
+		private PictureBox CPlayerTab1FrontPict; 
+		private PictureBox CPlayerTab2BackPict;
+		private PictureBox CPlayerTab2FrontPict; 
+		private PictureBox CIvonaPict; 
+		private PictureBox CPlayerBGPrimaryPict;
+		private PictureBox CCompanyLogoBellavexVoiceAssistPict;
+		private PictureBox CNuancePict; 
+		private PictureBox CCompanyLogoCyreTecPict; 
 		private PictureBox CTimeButtonHPict; 
 		private System.ComponentModel.Container components = null;
 		/// <summary>
@@ -429,636 +428,636 @@ namespace BitmapsStudy
 		private void InitializeComponent()
 		{
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Study));
-			this.CChatEdgePict = new System.Windows.Forms.PictureBox();
-			this.CChatHighlightPict = new System.Windows.Forms.PictureBox();
-			this.CBody2PlayerPict = new System.Windows.Forms.PictureBox();
-			this.CBody1ChatPict = new System.Windows.Forms.PictureBox();
+			this.CBGChatPlayerPict = new System.Windows.Forms.PictureBox();
+			this.CBGChatPict = new System.Windows.Forms.PictureBox();
 			this.CPlayerAndChatBGPict = new System.Windows.Forms.PictureBox();
 			this.CPlayerBGPict = new System.Windows.Forms.PictureBox();
-			this.CBody3DispPict = new System.Windows.Forms.PictureBox();
-			this.CBody1DispPict = new System.Windows.Forms.PictureBox();
-			this.CBody2DispPict = new System.Windows.Forms.PictureBox();
-			this.CBodyNonePict = new System.Windows.Forms.PictureBox();
-			this.CCloseButtonPict = new System.Windows.Forms.PictureBox();
+			this.CBGPlayerAndChatPict = new System.Windows.Forms.PictureBox();
+			this.CBGPlayerOnlyPict = new System.Windows.Forms.PictureBox();
+			this.CBGChatOnlyPict = new System.Windows.Forms.PictureBox();
+			this.CBGNonePict = new System.Windows.Forms.PictureBox();
 			this.CHeaderLongPict = new System.Windows.Forms.PictureBox();
-			this.CCloseButtonHighlightPict = new System.Windows.Forms.PictureBox();
 			this.CHeaderShortPict = new System.Windows.Forms.PictureBox();
-			this.CPauseButtonDPict = new System.Windows.Forms.PictureBox();
-			this.CIntercomColorPict = new System.Windows.Forms.PictureBox();
-			this.CModelStudentColorPict = new System.Windows.Forms.PictureBox();
+			this.CCompanyLogoPict = new System.Windows.Forms.PictureBox();
+			this.CAppMinimizeDisabledPict = new System.Windows.Forms.PictureBox();
+			this.CAppCloseDisabledPict = new System.Windows.Forms.PictureBox();
+			this.CAppMinimizeHighlightPict = new System.Windows.Forms.PictureBox();
+			this.CAppMinimizeDownPict = new System.Windows.Forms.PictureBox();
+			this.CAppMinimizePict = new System.Windows.Forms.PictureBox();
+			this.CAppCloseHighlightPict = new System.Windows.Forms.PictureBox();
+			this.CAppClosedownPict = new System.Windows.Forms.PictureBox();
+			this.CAppClosePict = new System.Windows.Forms.PictureBox();
+			this.CPlayerDisplayGraphBGPict = new System.Windows.Forms.PictureBox();
+			this.CPlayerDisplayDefaultBGPict = new System.Windows.Forms.PictureBox();
+			this.CBGSpeedPict = new System.Windows.Forms.PictureBox();
 			this.CTeacherControlColorPict = new System.Windows.Forms.PictureBox();
-			this.CSpeedLinePict = new System.Windows.Forms.PictureBox();
-			this.CFollowCDPict = new System.Windows.Forms.PictureBox();
-			this.CFollowCHPict = new System.Windows.Forms.PictureBox();
-			this.CFollowCUPict = new System.Windows.Forms.PictureBox();
-			this.CFollowRGPict = new System.Windows.Forms.PictureBox();
-			this.CFollowRDPict = new System.Windows.Forms.PictureBox();
-			this.CFollowRHPict = new System.Windows.Forms.PictureBox();
-			this.CFollowRUPict = new System.Windows.Forms.PictureBox();
-			this.CPauseButtonHPict = new System.Windows.Forms.PictureBox();
-			this.CPlayButtonDPict = new System.Windows.Forms.PictureBox();
-			this.CPlayButtonHPict = new System.Windows.Forms.PictureBox();
-			this.CPlayButtonUPict = new System.Windows.Forms.PictureBox();
-			this.CFollowCGPict = new System.Windows.Forms.PictureBox();
-			this.CFollowLDPict = new System.Windows.Forms.PictureBox();
-			this.CFollowLHPict = new System.Windows.Forms.PictureBox();
-			this.CFollowLGPict = new System.Windows.Forms.PictureBox();
-			this.CFollowLUPict = new System.Windows.Forms.PictureBox();
-			this.CPauseButtonUPict = new System.Windows.Forms.PictureBox();
-			this.CCallButtonDPict = new System.Windows.Forms.PictureBox();
-			this.CCallButtonHPict = new System.Windows.Forms.PictureBox();
-			this.CCallButtonUPict = new System.Windows.Forms.PictureBox();
-			this.CHangupButtonDPict = new System.Windows.Forms.PictureBox();
-			this.CHangupButtonHPict = new System.Windows.Forms.PictureBox();
-			this.CHangupButtonUPict = new System.Windows.Forms.PictureBox();
-			this.CTranspLPict = new System.Windows.Forms.PictureBox();
+			this.CModelStudentColorPict = new System.Windows.Forms.PictureBox();
+			this.CIntercomColorPict = new System.Windows.Forms.PictureBox();
+			this.CPlayerButtonGPict = new System.Windows.Forms.PictureBox();
+			this.CMessageButtonGPict = new System.Windows.Forms.PictureBox();
+			this.CMessageButtonUDPict = new System.Windows.Forms.PictureBox();
+			this.CMessageButtonUHPict = new System.Windows.Forms.PictureBox();
 			this.CMessageButtonUPict = new System.Windows.Forms.PictureBox();
-			this.CMessageButtonHPict = new System.Windows.Forms.PictureBox();
-			this.CMessageButtonDPict = new System.Windows.Forms.PictureBox();
-			this.CTranspSPict = new System.Windows.Forms.PictureBox();
-			this.COffTowerArtPict = new System.Windows.Forms.PictureBox();
-			this.CPlayerDisplayDefaultPict = new System.Windows.Forms.PictureBox();
-			this.CPlayerDisplayGraphPict = new System.Windows.Forms.PictureBox();
-			this.CBody4SwitchPict = new System.Windows.Forms.PictureBox();
-			this.CBody5StatusPict = new System.Windows.Forms.PictureBox();
-			this.CBodyTimeButtonPict = new System.Windows.Forms.PictureBox();
-			this.CCloseDownPict = new System.Windows.Forms.PictureBox();
-			this.CCloNamePict = new System.Windows.Forms.PictureBox();
+			this.CCallButtonGPict = new System.Windows.Forms.PictureBox();
+			this.CCallButtonDDPict = new System.Windows.Forms.PictureBox();
+			this.CCallButtonDHPict = new System.Windows.Forms.PictureBox();
+			this.CCallButtonDPict = new System.Windows.Forms.PictureBox();
+			this.CCallButtonUDPict = new System.Windows.Forms.PictureBox();
+			this.CCallButtonUHPict = new System.Windows.Forms.PictureBox();
+			this.CCallButtonUPict = new System.Windows.Forms.PictureBox();
+			this.CPlayerButtonDDPict = new System.Windows.Forms.PictureBox();
+			this.CPlayerButtonDHPict = new System.Windows.Forms.PictureBox();
+			this.CPlayerButtonDPict = new System.Windows.Forms.PictureBox();
+			this.CPlayerButtonUDPict = new System.Windows.Forms.PictureBox();
+			this.CPlayerButtonUHPict = new System.Windows.Forms.PictureBox();
+			this.CPlayerButtonUPict = new System.Windows.Forms.PictureBox();
+			this.CFollowLeftDisabledPict = new System.Windows.Forms.PictureBox();
+			this.CFollowLeftNormalPict = new System.Windows.Forms.PictureBox();
+			this.CFollowCenterDisabledPict = new System.Windows.Forms.PictureBox();
+			this.CFollowCenterNormalPict = new System.Windows.Forms.PictureBox();
+			this.CFollowRightDisabledPict = new System.Windows.Forms.PictureBox();
+			this.CFollowRightNormalPict = new System.Windows.Forms.PictureBox();
+			this.CFollowRightHilitPict = new System.Windows.Forms.PictureBox();
+			this.CFollowCenterHilitPict = new System.Windows.Forms.PictureBox();
+			this.CFollowLeftHilitPict = new System.Windows.Forms.PictureBox();
+			this.CFollowRightActivePict = new System.Windows.Forms.PictureBox();
+			this.CFollowCenterActivePict = new System.Windows.Forms.PictureBox();
+			this.CFollowLeftActivePict = new System.Windows.Forms.PictureBox();
 			this.CMinimizeDownPict = new System.Windows.Forms.PictureBox();
 			this.CMinimizeHighlightPict = new System.Windows.Forms.PictureBox();
-			this.CTranspPict = new System.Windows.Forms.PictureBox();
-			this.CCallButtonGPict = new System.Windows.Forms.PictureBox();
-			this.CPauseButtonGPict = new System.Windows.Forms.PictureBox();
-			this.CFollowButtonUPict = new System.Windows.Forms.PictureBox();
-			this.CFollowButtonDPict = new System.Windows.Forms.PictureBox();
-			this.CFollowButtonHPict = new System.Windows.Forms.PictureBox();
-			this.CFollowButtonGPict = new System.Windows.Forms.PictureBox();
-			this.CTimeButtonUPict = new System.Windows.Forms.PictureBox();
-			this.CTimeButtonDPict = new System.Windows.Forms.PictureBox();
+			this.CPlayerTab1BackPict = new System.Windows.Forms.PictureBox();
+			this.CPlayerTab1FrontPict = new System.Windows.Forms.PictureBox();
+			this.CPlayerTab2BackPict = new System.Windows.Forms.PictureBox();
+			this.CPlayerTab2FrontPict = new System.Windows.Forms.PictureBox();
+			this.CIvonaPict = new System.Windows.Forms.PictureBox();
+			this.CPlayerBGPrimaryPict = new System.Windows.Forms.PictureBox();
+			this.CCompanyLogoBellavexVoiceAssistPict = new System.Windows.Forms.PictureBox();
+			this.CNuancePict = new System.Windows.Forms.PictureBox();
+			this.CCompanyLogoCyreTecPict = new System.Windows.Forms.PictureBox();
 			this.CTimeButtonHPict = new System.Windows.Forms.PictureBox();
-			((System.ComponentModel.ISupportInitialize)(this.CChatEdgePict)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.CChatHighlightPict)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.CBody2PlayerPict)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.CBody1ChatPict)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.CBGChatPlayerPict)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.CBGChatPict)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.CPlayerAndChatBGPict)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.CPlayerBGPict)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.CBody3DispPict)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.CBody1DispPict)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.CBody2DispPict)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.CBodyNonePict)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.CCloseButtonPict)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.CBGPlayerAndChatPict)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.CBGPlayerOnlyPict)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.CBGChatOnlyPict)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.CBGNonePict)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.CHeaderLongPict)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.CCloseButtonHighlightPict)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.CHeaderShortPict)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.CPauseButtonDPict)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.CIntercomColorPict)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.CModelStudentColorPict)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.CCompanyLogoPict)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.CAppMinimizeDisabledPict)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.CAppCloseDisabledPict)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.CAppMinimizeHighlightPict)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.CAppMinimizeDownPict)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.CAppMinimizePict)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.CAppCloseHighlightPict)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.CAppClosedownPict)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.CAppClosePict)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.CPlayerDisplayGraphBGPict)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.CPlayerDisplayDefaultBGPict)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.CBGSpeedPict)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.CTeacherControlColorPict)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.CSpeedLinePict)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.CFollowCDPict)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.CFollowCHPict)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.CFollowCUPict)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.CFollowRGPict)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.CFollowRDPict)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.CFollowRHPict)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.CFollowRUPict)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.CPauseButtonHPict)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.CPlayButtonDPict)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.CPlayButtonHPict)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.CPlayButtonUPict)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.CFollowCGPict)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.CFollowLDPict)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.CFollowLHPict)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.CFollowLGPict)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.CFollowLUPict)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.CPauseButtonUPict)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.CCallButtonDPict)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.CCallButtonHPict)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.CCallButtonUPict)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.CHangupButtonDPict)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.CHangupButtonHPict)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.CHangupButtonUPict)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.CTranspLPict)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.CModelStudentColorPict)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.CIntercomColorPict)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.CPlayerButtonGPict)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.CMessageButtonGPict)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.CMessageButtonUDPict)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.CMessageButtonUHPict)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.CMessageButtonUPict)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.CMessageButtonHPict)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.CMessageButtonDPict)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.CTranspSPict)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.COffTowerArtPict)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.CPlayerDisplayDefaultPict)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.CPlayerDisplayGraphPict)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.CBody4SwitchPict)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.CBody5StatusPict)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.CBodyTimeButtonPict)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.CCloseDownPict)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.CCloNamePict)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.CCallButtonGPict)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.CCallButtonDDPict)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.CCallButtonDHPict)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.CCallButtonDPict)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.CCallButtonUDPict)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.CCallButtonUHPict)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.CCallButtonUPict)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.CPlayerButtonDDPict)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.CPlayerButtonDHPict)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.CPlayerButtonDPict)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.CPlayerButtonUDPict)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.CPlayerButtonUHPict)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.CPlayerButtonUPict)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.CFollowLeftDisabledPict)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.CFollowLeftNormalPict)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.CFollowCenterDisabledPict)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.CFollowCenterNormalPict)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.CFollowRightDisabledPict)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.CFollowRightNormalPict)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.CFollowRightHilitPict)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.CFollowCenterHilitPict)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.CFollowLeftHilitPict)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.CFollowRightActivePict)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.CFollowCenterActivePict)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.CFollowLeftActivePict)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.CMinimizeDownPict)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.CMinimizeHighlightPict)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.CTranspPict)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.CCallButtonGPict)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.CPauseButtonGPict)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.CFollowButtonUPict)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.CFollowButtonDPict)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.CFollowButtonHPict)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.CFollowButtonGPict)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.CTimeButtonUPict)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.CTimeButtonDPict)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.CPlayerTab1BackPict)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.CPlayerTab1FrontPict)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.CPlayerTab2BackPict)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.CPlayerTab2FrontPict)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.CIvonaPict)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.CPlayerBGPrimaryPict)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.CCompanyLogoBellavexVoiceAssistPict)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.CNuancePict)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.CCompanyLogoCyreTecPict)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.CTimeButtonHPict)).BeginInit();
 			this.SuspendLayout();
 			// 
-			// CChatEdgePict
+			// CBGChatPlayerPict
 			// 
-			this.CChatEdgePict.Image = ((System.Drawing.Image)(resources.GetObject("CChatEdgePict.Image")));
-			this.CChatEdgePict.Location = new System.Drawing.Point(1832, 596);
-			this.CChatEdgePict.Name = "CChatEdgePict";
-			this.CChatEdgePict.Size = new System.Drawing.Size(718, 406);
-			this.CChatEdgePict.TabIndex = 265;
-			this.CChatEdgePict.TabStop = false;
+			this.CBGChatPlayerPict.Image = ((System.Drawing.Image)(resources.GetObject("CBGChatPlayerPict.Image")));
+			this.CBGChatPlayerPict.Location = new System.Drawing.Point(1832, 596);
+			this.CBGChatPlayerPict.Name = "CBGChatPlayerPict";
+			this.CBGChatPlayerPict.Size = new System.Drawing.Size(718, 406);
+			this.CBGChatPlayerPict.TabIndex = 265;
+			this.CBGChatPlayerPict.TabStop = false;
 			// 
-			// CChatHighlightPict
+			// CBGChatPict
 			// 
-			this.CChatHighlightPict.Image = ((System.Drawing.Image)(resources.GetObject("CChatHighlightPict.Image")));
-			this.CChatHighlightPict.Location = new System.Drawing.Point(1852, 606);
-			this.CChatHighlightPict.Name = "CChatHighlightPict";
-			this.CChatHighlightPict.Size = new System.Drawing.Size(718, 406);
-			this.CChatHighlightPict.TabIndex = 264;
-			this.CChatHighlightPict.TabStop = false;
-			// 
-			// CBody2PlayerPict
-			// 
-			this.CBody2PlayerPict.Image = ((System.Drawing.Image)(resources.GetObject("CBody2PlayerPict.Image")));
-			this.CBody2PlayerPict.Location = new System.Drawing.Point(114, 1242);
-			this.CBody2PlayerPict.Name = "CBody2PlayerPict";
-			this.CBody2PlayerPict.Size = new System.Drawing.Size(718, 575);
-			this.CBody2PlayerPict.TabIndex = 263;
-			this.CBody2PlayerPict.TabStop = false;
-			// 
-			// CBody1ChatPict
-			// 
-			this.CBody1ChatPict.Image = ((System.Drawing.Image)(resources.GetObject("CBody1ChatPict.Image")));
-			this.CBody1ChatPict.Location = new System.Drawing.Point(168, 1276);
-			this.CBody1ChatPict.Name = "CBody1ChatPict";
-			this.CBody1ChatPict.Size = new System.Drawing.Size(718, 574);
-			this.CBody1ChatPict.TabIndex = 262;
-			this.CBody1ChatPict.TabStop = false;
+			this.CBGChatPict.Image = ((System.Drawing.Image)(resources.GetObject("CBGChatPict.Image")));
+			this.CBGChatPict.Location = new System.Drawing.Point(1852, 606);
+			this.CBGChatPict.Name = "CBGChatPict";
+			this.CBGChatPict.Size = new System.Drawing.Size(718, 406);
+			this.CBGChatPict.TabIndex = 264;
+			this.CBGChatPict.TabStop = false;
 			// 
 			// CPlayerAndChatBGPict
 			// 
 			this.CPlayerAndChatBGPict.Image = ((System.Drawing.Image)(resources.GetObject("CPlayerAndChatBGPict.Image")));
-			this.CPlayerAndChatBGPict.Location = new System.Drawing.Point(48, 44);
+			this.CPlayerAndChatBGPict.Location = new System.Drawing.Point(114, 1242);
 			this.CPlayerAndChatBGPict.Name = "CPlayerAndChatBGPict";
-			this.CPlayerAndChatBGPict.Size = new System.Drawing.Size(1110, 1112);
-			this.CPlayerAndChatBGPict.TabIndex = 261;
+			this.CPlayerAndChatBGPict.Size = new System.Drawing.Size(718, 575);
+			this.CPlayerAndChatBGPict.TabIndex = 263;
 			this.CPlayerAndChatBGPict.TabStop = false;
 			// 
 			// CPlayerBGPict
 			// 
 			this.CPlayerBGPict.Image = ((System.Drawing.Image)(resources.GetObject("CPlayerBGPict.Image")));
-			this.CPlayerBGPict.Location = new System.Drawing.Point(32, 30);
+			this.CPlayerBGPict.Location = new System.Drawing.Point(168, 1276);
 			this.CPlayerBGPict.Name = "CPlayerBGPict";
-			this.CPlayerBGPict.Size = new System.Drawing.Size(1110, 701);
-			this.CPlayerBGPict.TabIndex = 260;
+			this.CPlayerBGPict.Size = new System.Drawing.Size(718, 574);
+			this.CPlayerBGPict.TabIndex = 262;
 			this.CPlayerBGPict.TabStop = false;
 			// 
-			// CBody3DispPict
+			// CBGPlayerAndChatPict
 			// 
-			this.CBody3DispPict.Image = ((System.Drawing.Image)(resources.GetObject("CBody3DispPict.Image")));
-			this.CBody3DispPict.Location = new System.Drawing.Point(16, 15);
-			this.CBody3DispPict.Name = "CBody3DispPict";
-			this.CBody3DispPict.Size = new System.Drawing.Size(1110, 535);
-			this.CBody3DispPict.TabIndex = 259;
-			this.CBody3DispPict.TabStop = false;
+			this.CBGPlayerAndChatPict.Image = ((System.Drawing.Image)(resources.GetObject("CBGPlayerAndChatPict.Image")));
+			this.CBGPlayerAndChatPict.Location = new System.Drawing.Point(48, 44);
+			this.CBGPlayerAndChatPict.Name = "CBGPlayerAndChatPict";
+			this.CBGPlayerAndChatPict.Size = new System.Drawing.Size(1110, 1112);
+			this.CBGPlayerAndChatPict.TabIndex = 261;
+			this.CBGPlayerAndChatPict.TabStop = false;
 			// 
-			// CBody1DispPict
+			// CBGPlayerOnlyPict
 			// 
-			this.CBody1DispPict.Image = ((System.Drawing.Image)(resources.GetObject("CBody1DispPict.Image")));
-			this.CBody1DispPict.Location = new System.Drawing.Point(0, 0);
-			this.CBody1DispPict.Name = "CBody1DispPict";
-			this.CBody1DispPict.Size = new System.Drawing.Size(380, 535);
-			this.CBody1DispPict.TabIndex = 258;
-			this.CBody1DispPict.TabStop = false;
+			this.CBGPlayerOnlyPict.Image = ((System.Drawing.Image)(resources.GetObject("CBGPlayerOnlyPict.Image")));
+			this.CBGPlayerOnlyPict.Location = new System.Drawing.Point(32, 30);
+			this.CBGPlayerOnlyPict.Name = "CBGPlayerOnlyPict";
+			this.CBGPlayerOnlyPict.Size = new System.Drawing.Size(1110, 701);
+			this.CBGPlayerOnlyPict.TabIndex = 260;
+			this.CBGPlayerOnlyPict.TabStop = false;
 			// 
-			// CBody2DispPict
+			// CBGChatOnlyPict
 			// 
-			this.CBody2DispPict.Image = ((System.Drawing.Image)(resources.GetObject("CBody2DispPict.Image")));
-			this.CBody2DispPict.Location = new System.Drawing.Point(1168, 103);
-			this.CBody2DispPict.Name = "CBody2DispPict";
-			this.CBody2DispPict.Size = new System.Drawing.Size(1110, 56);
-			this.CBody2DispPict.TabIndex = 268;
-			this.CBody2DispPict.TabStop = false;
+			this.CBGChatOnlyPict.Image = ((System.Drawing.Image)(resources.GetObject("CBGChatOnlyPict.Image")));
+			this.CBGChatOnlyPict.Location = new System.Drawing.Point(16, 15);
+			this.CBGChatOnlyPict.Name = "CBGChatOnlyPict";
+			this.CBGChatOnlyPict.Size = new System.Drawing.Size(1110, 535);
+			this.CBGChatOnlyPict.TabIndex = 259;
+			this.CBGChatOnlyPict.TabStop = false;
 			// 
-			// CBodyNonePict
+			// CBGNonePict
 			// 
-			this.CBodyNonePict.Image = ((System.Drawing.Image)(resources.GetObject("CBodyNonePict.Image")));
-			this.CBodyNonePict.Location = new System.Drawing.Point(1168, 44);
-			this.CBodyNonePict.Name = "CBodyNonePict";
-			this.CBodyNonePict.Size = new System.Drawing.Size(384, 56);
-			this.CBodyNonePict.TabIndex = 267;
-			this.CBodyNonePict.TabStop = false;
-			// 
-			// CCloseButtonPict
-			// 
-			this.CCloseButtonPict.Image = ((System.Drawing.Image)(resources.GetObject("CCloseButtonPict.Image")));
-			this.CCloseButtonPict.Location = new System.Drawing.Point(1168, 0);
-			this.CCloseButtonPict.Name = "CCloseButtonPict";
-			this.CCloseButtonPict.Size = new System.Drawing.Size(262, 48);
-			this.CCloseButtonPict.TabIndex = 266;
-			this.CCloseButtonPict.TabStop = false;
+			this.CBGNonePict.Image = ((System.Drawing.Image)(resources.GetObject("CBGNonePict.Image")));
+			this.CBGNonePict.Location = new System.Drawing.Point(0, 0);
+			this.CBGNonePict.Name = "CBGNonePict";
+			this.CBGNonePict.Size = new System.Drawing.Size(380, 535);
+			this.CBGNonePict.TabIndex = 258;
+			this.CBGNonePict.TabStop = false;
 			// 
 			// CHeaderLongPict
 			// 
 			this.CHeaderLongPict.Image = ((System.Drawing.Image)(resources.GetObject("CHeaderLongPict.Image")));
-			this.CHeaderLongPict.Location = new System.Drawing.Point(1408, 177);
+			this.CHeaderLongPict.Location = new System.Drawing.Point(1168, 103);
 			this.CHeaderLongPict.Name = "CHeaderLongPict";
-			this.CHeaderLongPict.Size = new System.Drawing.Size(22, 19);
-			this.CHeaderLongPict.TabIndex = 520;
+			this.CHeaderLongPict.Size = new System.Drawing.Size(1110, 56);
+			this.CHeaderLongPict.TabIndex = 268;
 			this.CHeaderLongPict.TabStop = false;
-			// 
-			// CCloseButtonHighlightPict
-			// 
-			this.CCloseButtonHighlightPict.Image = ((System.Drawing.Image)(resources.GetObject("CCloseButtonHighlightPict.Image")));
-			this.CCloseButtonHighlightPict.Location = new System.Drawing.Point(1264, 177);
-			this.CCloseButtonHighlightPict.Name = "CCloseButtonHighlightPict";
-			this.CCloseButtonHighlightPict.Size = new System.Drawing.Size(22, 19);
-			this.CCloseButtonHighlightPict.TabIndex = 519;
-			this.CCloseButtonHighlightPict.TabStop = false;
 			// 
 			// CHeaderShortPict
 			// 
 			this.CHeaderShortPict.Image = ((System.Drawing.Image)(resources.GetObject("CHeaderShortPict.Image")));
-			this.CHeaderShortPict.Location = new System.Drawing.Point(1376, 177);
+			this.CHeaderShortPict.Location = new System.Drawing.Point(1168, 44);
 			this.CHeaderShortPict.Name = "CHeaderShortPict";
-			this.CHeaderShortPict.Size = new System.Drawing.Size(22, 19);
-			this.CHeaderShortPict.TabIndex = 518;
+			this.CHeaderShortPict.Size = new System.Drawing.Size(384, 56);
+			this.CHeaderShortPict.TabIndex = 267;
 			this.CHeaderShortPict.TabStop = false;
 			// 
-			// CPauseButtonDPict
+			// CCompanyLogoPict
 			// 
-			this.CPauseButtonDPict.Image = ((System.Drawing.Image)(resources.GetObject("CPauseButtonDPict.Image")));
-			this.CPauseButtonDPict.Location = new System.Drawing.Point(1344, 177);
-			this.CPauseButtonDPict.Name = "CPauseButtonDPict";
-			this.CPauseButtonDPict.Size = new System.Drawing.Size(22, 19);
-			this.CPauseButtonDPict.TabIndex = 517;
-			this.CPauseButtonDPict.TabStop = false;
+			this.CCompanyLogoPict.Image = ((System.Drawing.Image)(resources.GetObject("CCompanyLogoPict.Image")));
+			this.CCompanyLogoPict.Location = new System.Drawing.Point(1168, 0);
+			this.CCompanyLogoPict.Name = "CCompanyLogoPict";
+			this.CCompanyLogoPict.Size = new System.Drawing.Size(262, 48);
+			this.CCompanyLogoPict.TabIndex = 266;
+			this.CCompanyLogoPict.TabStop = false;
 			// 
-			// CIntercomColorPict
+			// CAppMinimizeDisabledPict
 			// 
-			this.CIntercomColorPict.Image = ((System.Drawing.Image)(resources.GetObject("CIntercomColorPict.Image")));
-			this.CIntercomColorPict.Location = new System.Drawing.Point(1312, 177);
-			this.CIntercomColorPict.Name = "CIntercomColorPict";
-			this.CIntercomColorPict.Size = new System.Drawing.Size(22, 19);
-			this.CIntercomColorPict.TabIndex = 516;
-			this.CIntercomColorPict.TabStop = false;
+			this.CAppMinimizeDisabledPict.Image = ((System.Drawing.Image)(resources.GetObject("CAppMinimizeDisabledPict.Image")));
+			this.CAppMinimizeDisabledPict.Location = new System.Drawing.Point(1408, 177);
+			this.CAppMinimizeDisabledPict.Name = "CAppMinimizeDisabledPict";
+			this.CAppMinimizeDisabledPict.Size = new System.Drawing.Size(22, 19);
+			this.CAppMinimizeDisabledPict.TabIndex = 520;
+			this.CAppMinimizeDisabledPict.TabStop = false;
 			// 
-			// CModelStudentColorPict
+			// CAppCloseDisabledPict
 			// 
-			this.CModelStudentColorPict.Image = ((System.Drawing.Image)(resources.GetObject("CModelStudentColorPict.Image")));
-			this.CModelStudentColorPict.Location = new System.Drawing.Point(1232, 177);
-			this.CModelStudentColorPict.Name = "CModelStudentColorPict";
-			this.CModelStudentColorPict.Size = new System.Drawing.Size(22, 19);
-			this.CModelStudentColorPict.TabIndex = 515;
-			this.CModelStudentColorPict.TabStop = false;
+			this.CAppCloseDisabledPict.Image = ((System.Drawing.Image)(resources.GetObject("CAppCloseDisabledPict.Image")));
+			this.CAppCloseDisabledPict.Location = new System.Drawing.Point(1264, 177);
+			this.CAppCloseDisabledPict.Name = "CAppCloseDisabledPict";
+			this.CAppCloseDisabledPict.Size = new System.Drawing.Size(22, 19);
+			this.CAppCloseDisabledPict.TabIndex = 519;
+			this.CAppCloseDisabledPict.TabStop = false;
+			// 
+			// CAppMinimizeHighlightPict
+			// 
+			this.CAppMinimizeHighlightPict.Image = ((System.Drawing.Image)(resources.GetObject("CAppMinimizeHighlightPict.Image")));
+			this.CAppMinimizeHighlightPict.Location = new System.Drawing.Point(1376, 177);
+			this.CAppMinimizeHighlightPict.Name = "CAppMinimizeHighlightPict";
+			this.CAppMinimizeHighlightPict.Size = new System.Drawing.Size(22, 19);
+			this.CAppMinimizeHighlightPict.TabIndex = 518;
+			this.CAppMinimizeHighlightPict.TabStop = false;
+			// 
+			// CAppMinimizeDownPict
+			// 
+			this.CAppMinimizeDownPict.Image = ((System.Drawing.Image)(resources.GetObject("CAppMinimizeDownPict.Image")));
+			this.CAppMinimizeDownPict.Location = new System.Drawing.Point(1344, 177);
+			this.CAppMinimizeDownPict.Name = "CAppMinimizeDownPict";
+			this.CAppMinimizeDownPict.Size = new System.Drawing.Size(22, 19);
+			this.CAppMinimizeDownPict.TabIndex = 517;
+			this.CAppMinimizeDownPict.TabStop = false;
+			// 
+			// CAppMinimizePict
+			// 
+			this.CAppMinimizePict.Image = ((System.Drawing.Image)(resources.GetObject("CAppMinimizePict.Image")));
+			this.CAppMinimizePict.Location = new System.Drawing.Point(1312, 177);
+			this.CAppMinimizePict.Name = "CAppMinimizePict";
+			this.CAppMinimizePict.Size = new System.Drawing.Size(22, 19);
+			this.CAppMinimizePict.TabIndex = 516;
+			this.CAppMinimizePict.TabStop = false;
+			// 
+			// CAppCloseHighlightPict
+			// 
+			this.CAppCloseHighlightPict.Image = ((System.Drawing.Image)(resources.GetObject("CAppCloseHighlightPict.Image")));
+			this.CAppCloseHighlightPict.Location = new System.Drawing.Point(1232, 177);
+			this.CAppCloseHighlightPict.Name = "CAppCloseHighlightPict";
+			this.CAppCloseHighlightPict.Size = new System.Drawing.Size(22, 19);
+			this.CAppCloseHighlightPict.TabIndex = 515;
+			this.CAppCloseHighlightPict.TabStop = false;
+			// 
+			// CAppClosedownPict
+			// 
+			this.CAppClosedownPict.Image = ((System.Drawing.Image)(resources.GetObject("CAppClosedownPict.Image")));
+			this.CAppClosedownPict.Location = new System.Drawing.Point(1200, 177);
+			this.CAppClosedownPict.Name = "CAppClosedownPict";
+			this.CAppClosedownPict.Size = new System.Drawing.Size(22, 19);
+			this.CAppClosedownPict.TabIndex = 514;
+			this.CAppClosedownPict.TabStop = false;
+			// 
+			// CAppClosePict
+			// 
+			this.CAppClosePict.Image = ((System.Drawing.Image)(resources.GetObject("CAppClosePict.Image")));
+			this.CAppClosePict.Location = new System.Drawing.Point(1168, 177);
+			this.CAppClosePict.Name = "CAppClosePict";
+			this.CAppClosePict.Size = new System.Drawing.Size(22, 19);
+			this.CAppClosePict.TabIndex = 513;
+			this.CAppClosePict.TabStop = false;
+			// 
+			// CPlayerDisplayGraphBGPict
+			// 
+			this.CPlayerDisplayGraphBGPict.Image = ((System.Drawing.Image)(resources.GetObject("CPlayerDisplayGraphBGPict.Image")));
+			this.CPlayerDisplayGraphBGPict.Location = new System.Drawing.Point(1832, 222);
+			this.CPlayerDisplayGraphBGPict.Name = "CPlayerDisplayGraphBGPict";
+			this.CPlayerDisplayGraphBGPict.Size = new System.Drawing.Size(652, 228);
+			this.CPlayerDisplayGraphBGPict.TabIndex = 614;
+			this.CPlayerDisplayGraphBGPict.TabStop = false;
+			// 
+			// CPlayerDisplayDefaultBGPict
+			// 
+			this.CPlayerDisplayDefaultBGPict.Image = ((System.Drawing.Image)(resources.GetObject("CPlayerDisplayDefaultBGPict.Image")));
+			this.CPlayerDisplayDefaultBGPict.Location = new System.Drawing.Point(1168, 222);
+			this.CPlayerDisplayDefaultBGPict.Name = "CPlayerDisplayDefaultBGPict";
+			this.CPlayerDisplayDefaultBGPict.Size = new System.Drawing.Size(652, 228);
+			this.CPlayerDisplayDefaultBGPict.TabIndex = 613;
+			this.CPlayerDisplayDefaultBGPict.TabStop = false;
+			// 
+			// CBGSpeedPict
+			// 
+			this.CBGSpeedPict.Image = ((System.Drawing.Image)(resources.GetObject("CBGSpeedPict.Image")));
+			this.CBGSpeedPict.Location = new System.Drawing.Point(1168, 502);
+			this.CBGSpeedPict.Name = "CBGSpeedPict";
+			this.CBGSpeedPict.Size = new System.Drawing.Size(718, 44);
+			this.CBGSpeedPict.TabIndex = 615;
+			this.CBGSpeedPict.TabStop = false;
 			// 
 			// CTeacherControlColorPict
 			// 
 			this.CTeacherControlColorPict.Image = ((System.Drawing.Image)(resources.GetObject("CTeacherControlColorPict.Image")));
-			this.CTeacherControlColorPict.Location = new System.Drawing.Point(1200, 177);
+			this.CTeacherControlColorPict.Location = new System.Drawing.Point(1296, 561);
 			this.CTeacherControlColorPict.Name = "CTeacherControlColorPict";
-			this.CTeacherControlColorPict.Size = new System.Drawing.Size(22, 19);
-			this.CTeacherControlColorPict.TabIndex = 514;
+			this.CTeacherControlColorPict.Size = new System.Drawing.Size(40, 43);
+			this.CTeacherControlColorPict.TabIndex = 621;
 			this.CTeacherControlColorPict.TabStop = false;
 			// 
-			// CSpeedLinePict
+			// CModelStudentColorPict
 			// 
-			this.CSpeedLinePict.Image = ((System.Drawing.Image)(resources.GetObject("CSpeedLinePict.Image")));
-			this.CSpeedLinePict.Location = new System.Drawing.Point(1168, 177);
-			this.CSpeedLinePict.Name = "CSpeedLinePict";
-			this.CSpeedLinePict.Size = new System.Drawing.Size(22, 19);
-			this.CSpeedLinePict.TabIndex = 513;
-			this.CSpeedLinePict.TabStop = false;
+			this.CModelStudentColorPict.Image = ((System.Drawing.Image)(resources.GetObject("CModelStudentColorPict.Image")));
+			this.CModelStudentColorPict.Location = new System.Drawing.Point(1232, 561);
+			this.CModelStudentColorPict.Name = "CModelStudentColorPict";
+			this.CModelStudentColorPict.Size = new System.Drawing.Size(56, 39);
+			this.CModelStudentColorPict.TabIndex = 620;
+			this.CModelStudentColorPict.TabStop = false;
 			// 
-			// CFollowCDPict
+			// CIntercomColorPict
 			// 
-			this.CFollowCDPict.Image = ((System.Drawing.Image)(resources.GetObject("CFollowCDPict.Image")));
-			this.CFollowCDPict.Location = new System.Drawing.Point(1832, 222);
-			this.CFollowCDPict.Name = "CFollowCDPict";
-			this.CFollowCDPict.Size = new System.Drawing.Size(652, 228);
-			this.CFollowCDPict.TabIndex = 614;
-			this.CFollowCDPict.TabStop = false;
+			this.CIntercomColorPict.Image = ((System.Drawing.Image)(resources.GetObject("CIntercomColorPict.Image")));
+			this.CIntercomColorPict.Location = new System.Drawing.Point(1168, 561);
+			this.CIntercomColorPict.Name = "CIntercomColorPict";
+			this.CIntercomColorPict.Size = new System.Drawing.Size(56, 39);
+			this.CIntercomColorPict.TabIndex = 619;
+			this.CIntercomColorPict.TabStop = false;
 			// 
-			// CFollowCHPict
+			// CPlayerButtonGPict
 			// 
-			this.CFollowCHPict.Image = ((System.Drawing.Image)(resources.GetObject("CFollowCHPict.Image")));
-			this.CFollowCHPict.Location = new System.Drawing.Point(1168, 222);
-			this.CFollowCHPict.Name = "CFollowCHPict";
-			this.CFollowCHPict.Size = new System.Drawing.Size(652, 228);
-			this.CFollowCHPict.TabIndex = 613;
-			this.CFollowCHPict.TabStop = false;
+			this.CPlayerButtonGPict.Image = ((System.Drawing.Image)(resources.GetObject("CPlayerButtonGPict.Image")));
+			this.CPlayerButtonGPict.Location = new System.Drawing.Point(1168, 871);
+			this.CPlayerButtonGPict.Name = "CPlayerButtonGPict";
+			this.CPlayerButtonGPict.Size = new System.Drawing.Size(300, 45);
+			this.CPlayerButtonGPict.TabIndex = 639;
+			this.CPlayerButtonGPict.TabStop = false;
 			// 
-			// CFollowCUPict
+			// CMessageButtonGPict
 			// 
-			this.CFollowCUPict.Image = ((System.Drawing.Image)(resources.GetObject("CFollowCUPict.Image")));
-			this.CFollowCUPict.Location = new System.Drawing.Point(1168, 502);
-			this.CFollowCUPict.Name = "CFollowCUPict";
-			this.CFollowCUPict.Size = new System.Drawing.Size(718, 44);
-			this.CFollowCUPict.TabIndex = 615;
-			this.CFollowCUPict.TabStop = false;
+			this.CMessageButtonGPict.Image = ((System.Drawing.Image)(resources.GetObject("CMessageButtonGPict.Image")));
+			this.CMessageButtonGPict.Location = new System.Drawing.Point(1728, 871);
+			this.CMessageButtonGPict.Name = "CMessageButtonGPict";
+			this.CMessageButtonGPict.Size = new System.Drawing.Size(46, 43);
+			this.CMessageButtonGPict.TabIndex = 638;
+			this.CMessageButtonGPict.TabStop = false;
 			// 
-			// CFollowRGPict
+			// CMessageButtonUDPict
 			// 
-			this.CFollowRGPict.Image = ((System.Drawing.Image)(resources.GetObject("CFollowRGPict.Image")));
-			this.CFollowRGPict.Location = new System.Drawing.Point(1296, 561);
-			this.CFollowRGPict.Name = "CFollowRGPict";
-			this.CFollowRGPict.Size = new System.Drawing.Size(40, 43);
-			this.CFollowRGPict.TabIndex = 621;
-			this.CFollowRGPict.TabStop = false;
+			this.CMessageButtonUDPict.Image = ((System.Drawing.Image)(resources.GetObject("CMessageButtonUDPict.Image")));
+			this.CMessageButtonUDPict.Location = new System.Drawing.Point(1728, 694);
+			this.CMessageButtonUDPict.Name = "CMessageButtonUDPict";
+			this.CMessageButtonUDPict.Size = new System.Drawing.Size(46, 43);
+			this.CMessageButtonUDPict.TabIndex = 637;
+			this.CMessageButtonUDPict.TabStop = false;
 			// 
-			// CFollowRDPict
+			// CMessageButtonUHPict
 			// 
-			this.CFollowRDPict.Image = ((System.Drawing.Image)(resources.GetObject("CFollowRDPict.Image")));
-			this.CFollowRDPict.Location = new System.Drawing.Point(1232, 561);
-			this.CFollowRDPict.Name = "CFollowRDPict";
-			this.CFollowRDPict.Size = new System.Drawing.Size(56, 39);
-			this.CFollowRDPict.TabIndex = 620;
-			this.CFollowRDPict.TabStop = false;
-			// 
-			// CFollowRHPict
-			// 
-			this.CFollowRHPict.Image = ((System.Drawing.Image)(resources.GetObject("CFollowRHPict.Image")));
-			this.CFollowRHPict.Location = new System.Drawing.Point(1168, 561);
-			this.CFollowRHPict.Name = "CFollowRHPict";
-			this.CFollowRHPict.Size = new System.Drawing.Size(56, 39);
-			this.CFollowRHPict.TabIndex = 619;
-			this.CFollowRHPict.TabStop = false;
-			// 
-			// CFollowRUPict
-			// 
-			this.CFollowRUPict.Image = ((System.Drawing.Image)(resources.GetObject("CFollowRUPict.Image")));
-			this.CFollowRUPict.Location = new System.Drawing.Point(1168, 871);
-			this.CFollowRUPict.Name = "CFollowRUPict";
-			this.CFollowRUPict.Size = new System.Drawing.Size(300, 45);
-			this.CFollowRUPict.TabIndex = 639;
-			this.CFollowRUPict.TabStop = false;
-			// 
-			// CPauseButtonHPict
-			// 
-			this.CPauseButtonHPict.Image = ((System.Drawing.Image)(resources.GetObject("CPauseButtonHPict.Image")));
-			this.CPauseButtonHPict.Location = new System.Drawing.Point(1728, 871);
-			this.CPauseButtonHPict.Name = "CPauseButtonHPict";
-			this.CPauseButtonHPict.Size = new System.Drawing.Size(46, 43);
-			this.CPauseButtonHPict.TabIndex = 638;
-			this.CPauseButtonHPict.TabStop = false;
-			// 
-			// CPlayButtonDPict
-			// 
-			this.CPlayButtonDPict.Image = ((System.Drawing.Image)(resources.GetObject("CPlayButtonDPict.Image")));
-			this.CPlayButtonDPict.Location = new System.Drawing.Point(1728, 694);
-			this.CPlayButtonDPict.Name = "CPlayButtonDPict";
-			this.CPlayButtonDPict.Size = new System.Drawing.Size(46, 43);
-			this.CPlayButtonDPict.TabIndex = 637;
-			this.CPlayButtonDPict.TabStop = false;
-			// 
-			// CPlayButtonHPict
-			// 
-			this.CPlayButtonHPict.Image = ((System.Drawing.Image)(resources.GetObject("CPlayButtonHPict.Image")));
-			this.CPlayButtonHPict.Location = new System.Drawing.Point(1728, 650);
-			this.CPlayButtonHPict.Name = "CPlayButtonHPict";
-			this.CPlayButtonHPict.Size = new System.Drawing.Size(46, 42);
-			this.CPlayButtonHPict.TabIndex = 636;
-			this.CPlayButtonHPict.TabStop = false;
-			// 
-			// CPlayButtonUPict
-			// 
-			this.CPlayButtonUPict.Image = ((System.Drawing.Image)(resources.GetObject("CPlayButtonUPict.Image")));
-			this.CPlayButtonUPict.Location = new System.Drawing.Point(1728, 606);
-			this.CPlayButtonUPict.Name = "CPlayButtonUPict";
-			this.CPlayButtonUPict.Size = new System.Drawing.Size(46, 42);
-			this.CPlayButtonUPict.TabIndex = 635;
-			this.CPlayButtonUPict.TabStop = false;
-			// 
-			// CFollowCGPict
-			// 
-			this.CFollowCGPict.Image = ((System.Drawing.Image)(resources.GetObject("CFollowCGPict.Image")));
-			this.CFollowCGPict.Location = new System.Drawing.Point(1472, 871);
-			this.CFollowCGPict.Name = "CFollowCGPict";
-			this.CFollowCGPict.Size = new System.Drawing.Size(254, 43);
-			this.CFollowCGPict.TabIndex = 634;
-			this.CFollowCGPict.TabStop = false;
-			// 
-			// CFollowLDPict
-			// 
-			this.CFollowLDPict.Image = ((System.Drawing.Image)(resources.GetObject("CFollowLDPict.Image")));
-			this.CFollowLDPict.Location = new System.Drawing.Point(1472, 827);
-			this.CFollowLDPict.Name = "CFollowLDPict";
-			this.CFollowLDPict.Size = new System.Drawing.Size(254, 43);
-			this.CFollowLDPict.TabIndex = 633;
-			this.CFollowLDPict.TabStop = false;
-			// 
-			// CFollowLHPict
-			// 
-			this.CFollowLHPict.Image = ((System.Drawing.Image)(resources.GetObject("CFollowLHPict.Image")));
-			this.CFollowLHPict.Location = new System.Drawing.Point(1472, 783);
-			this.CFollowLHPict.Name = "CFollowLHPict";
-			this.CFollowLHPict.Size = new System.Drawing.Size(254, 42);
-			this.CFollowLHPict.TabIndex = 632;
-			this.CFollowLHPict.TabStop = false;
-			// 
-			// CFollowLGPict
-			// 
-			this.CFollowLGPict.Image = ((System.Drawing.Image)(resources.GetObject("CFollowLGPict.Image")));
-			this.CFollowLGPict.Location = new System.Drawing.Point(1472, 738);
-			this.CFollowLGPict.Name = "CFollowLGPict";
-			this.CFollowLGPict.Size = new System.Drawing.Size(254, 43);
-			this.CFollowLGPict.TabIndex = 631;
-			this.CFollowLGPict.TabStop = false;
-			// 
-			// CFollowLUPict
-			// 
-			this.CFollowLUPict.Image = ((System.Drawing.Image)(resources.GetObject("CFollowLUPict.Image")));
-			this.CFollowLUPict.Location = new System.Drawing.Point(1472, 694);
-			this.CFollowLUPict.Name = "CFollowLUPict";
-			this.CFollowLUPict.Size = new System.Drawing.Size(254, 43);
-			this.CFollowLUPict.TabIndex = 630;
-			this.CFollowLUPict.TabStop = false;
-			// 
-			// CPauseButtonUPict
-			// 
-			this.CPauseButtonUPict.Image = ((System.Drawing.Image)(resources.GetObject("CPauseButtonUPict.Image")));
-			this.CPauseButtonUPict.Location = new System.Drawing.Point(1472, 650);
-			this.CPauseButtonUPict.Name = "CPauseButtonUPict";
-			this.CPauseButtonUPict.Size = new System.Drawing.Size(254, 42);
-			this.CPauseButtonUPict.TabIndex = 629;
-			this.CPauseButtonUPict.TabStop = false;
-			// 
-			// CCallButtonDPict
-			// 
-			this.CCallButtonDPict.Image = ((System.Drawing.Image)(resources.GetObject("CCallButtonDPict.Image")));
-			this.CCallButtonDPict.Location = new System.Drawing.Point(1472, 606);
-			this.CCallButtonDPict.Name = "CCallButtonDPict";
-			this.CCallButtonDPict.Size = new System.Drawing.Size(254, 42);
-			this.CCallButtonDPict.TabIndex = 628;
-			this.CCallButtonDPict.TabStop = false;
-			// 
-			// CCallButtonHPict
-			// 
-			this.CCallButtonHPict.Image = ((System.Drawing.Image)(resources.GetObject("CCallButtonHPict.Image")));
-			this.CCallButtonHPict.Location = new System.Drawing.Point(1168, 827);
-			this.CCallButtonHPict.Name = "CCallButtonHPict";
-			this.CCallButtonHPict.Size = new System.Drawing.Size(300, 44);
-			this.CCallButtonHPict.TabIndex = 627;
-			this.CCallButtonHPict.TabStop = false;
-			// 
-			// CCallButtonUPict
-			// 
-			this.CCallButtonUPict.Image = ((System.Drawing.Image)(resources.GetObject("CCallButtonUPict.Image")));
-			this.CCallButtonUPict.Location = new System.Drawing.Point(1168, 783);
-			this.CCallButtonUPict.Name = "CCallButtonUPict";
-			this.CCallButtonUPict.Size = new System.Drawing.Size(300, 44);
-			this.CCallButtonUPict.TabIndex = 626;
-			this.CCallButtonUPict.TabStop = false;
-			// 
-			// CHangupButtonDPict
-			// 
-			this.CHangupButtonDPict.Image = ((System.Drawing.Image)(resources.GetObject("CHangupButtonDPict.Image")));
-			this.CHangupButtonDPict.Location = new System.Drawing.Point(1168, 738);
-			this.CHangupButtonDPict.Name = "CHangupButtonDPict";
-			this.CHangupButtonDPict.Size = new System.Drawing.Size(300, 45);
-			this.CHangupButtonDPict.TabIndex = 625;
-			this.CHangupButtonDPict.TabStop = false;
-			// 
-			// CHangupButtonHPict
-			// 
-			this.CHangupButtonHPict.Image = ((System.Drawing.Image)(resources.GetObject("CHangupButtonHPict.Image")));
-			this.CHangupButtonHPict.Location = new System.Drawing.Point(1168, 694);
-			this.CHangupButtonHPict.Name = "CHangupButtonHPict";
-			this.CHangupButtonHPict.Size = new System.Drawing.Size(300, 44);
-			this.CHangupButtonHPict.TabIndex = 624;
-			this.CHangupButtonHPict.TabStop = false;
-			// 
-			// CHangupButtonUPict
-			// 
-			this.CHangupButtonUPict.Image = ((System.Drawing.Image)(resources.GetObject("CHangupButtonUPict.Image")));
-			this.CHangupButtonUPict.Location = new System.Drawing.Point(1168, 650);
-			this.CHangupButtonUPict.Name = "CHangupButtonUPict";
-			this.CHangupButtonUPict.Size = new System.Drawing.Size(300, 44);
-			this.CHangupButtonUPict.TabIndex = 623;
-			this.CHangupButtonUPict.TabStop = false;
-			// 
-			// CTranspLPict
-			// 
-			this.CTranspLPict.Image = ((System.Drawing.Image)(resources.GetObject("CTranspLPict.Image")));
-			this.CTranspLPict.Location = new System.Drawing.Point(1168, 606);
-			this.CTranspLPict.Name = "CTranspLPict";
-			this.CTranspLPict.Size = new System.Drawing.Size(300, 44);
-			this.CTranspLPict.TabIndex = 622;
-			this.CTranspLPict.TabStop = false;
+			this.CMessageButtonUHPict.Image = ((System.Drawing.Image)(resources.GetObject("CMessageButtonUHPict.Image")));
+			this.CMessageButtonUHPict.Location = new System.Drawing.Point(1728, 650);
+			this.CMessageButtonUHPict.Name = "CMessageButtonUHPict";
+			this.CMessageButtonUHPict.Size = new System.Drawing.Size(46, 42);
+			this.CMessageButtonUHPict.TabIndex = 636;
+			this.CMessageButtonUHPict.TabStop = false;
 			// 
 			// CMessageButtonUPict
 			// 
 			this.CMessageButtonUPict.Image = ((System.Drawing.Image)(resources.GetObject("CMessageButtonUPict.Image")));
-			this.CMessageButtonUPict.Location = new System.Drawing.Point(1168, 916);
+			this.CMessageButtonUPict.Location = new System.Drawing.Point(1728, 606);
 			this.CMessageButtonUPict.Name = "CMessageButtonUPict";
-			this.CMessageButtonUPict.Size = new System.Drawing.Size(100, 42);
-			this.CMessageButtonUPict.TabIndex = 640;
+			this.CMessageButtonUPict.Size = new System.Drawing.Size(46, 42);
+			this.CMessageButtonUPict.TabIndex = 635;
 			this.CMessageButtonUPict.TabStop = false;
 			// 
-			// CMessageButtonHPict
+			// CCallButtonGPict
 			// 
-			this.CMessageButtonHPict.Image = ((System.Drawing.Image)(resources.GetObject("CMessageButtonHPict.Image")));
-			this.CMessageButtonHPict.Location = new System.Drawing.Point(1168, 960);
-			this.CMessageButtonHPict.Name = "CMessageButtonHPict";
-			this.CMessageButtonHPict.Size = new System.Drawing.Size(100, 42);
-			this.CMessageButtonHPict.TabIndex = 641;
-			this.CMessageButtonHPict.TabStop = false;
+			this.CCallButtonGPict.Image = ((System.Drawing.Image)(resources.GetObject("CCallButtonGPict.Image")));
+			this.CCallButtonGPict.Location = new System.Drawing.Point(1472, 871);
+			this.CCallButtonGPict.Name = "CCallButtonGPict";
+			this.CCallButtonGPict.Size = new System.Drawing.Size(254, 43);
+			this.CCallButtonGPict.TabIndex = 634;
+			this.CCallButtonGPict.TabStop = false;
 			// 
-			// CMessageButtonDPict
+			// CCallButtonDDPict
 			// 
-			this.CMessageButtonDPict.Image = ((System.Drawing.Image)(resources.GetObject("CMessageButtonDPict.Image")));
-			this.CMessageButtonDPict.Location = new System.Drawing.Point(1268, 916);
-			this.CMessageButtonDPict.Name = "CMessageButtonDPict";
-			this.CMessageButtonDPict.Size = new System.Drawing.Size(100, 42);
-			this.CMessageButtonDPict.TabIndex = 642;
-			this.CMessageButtonDPict.TabStop = false;
+			this.CCallButtonDDPict.Image = ((System.Drawing.Image)(resources.GetObject("CCallButtonDDPict.Image")));
+			this.CCallButtonDDPict.Location = new System.Drawing.Point(1472, 827);
+			this.CCallButtonDDPict.Name = "CCallButtonDDPict";
+			this.CCallButtonDDPict.Size = new System.Drawing.Size(254, 43);
+			this.CCallButtonDDPict.TabIndex = 633;
+			this.CCallButtonDDPict.TabStop = false;
 			// 
-			// CTranspSPict
+			// CCallButtonDHPict
 			// 
-			this.CTranspSPict.Image = ((System.Drawing.Image)(resources.GetObject("CTranspSPict.Image")));
-			this.CTranspSPict.Location = new System.Drawing.Point(1268, 960);
-			this.CTranspSPict.Name = "CTranspSPict";
-			this.CTranspSPict.Size = new System.Drawing.Size(100, 42);
-			this.CTranspSPict.TabIndex = 643;
-			this.CTranspSPict.TabStop = false;
+			this.CCallButtonDHPict.Image = ((System.Drawing.Image)(resources.GetObject("CCallButtonDHPict.Image")));
+			this.CCallButtonDHPict.Location = new System.Drawing.Point(1472, 783);
+			this.CCallButtonDHPict.Name = "CCallButtonDHPict";
+			this.CCallButtonDHPict.Size = new System.Drawing.Size(254, 42);
+			this.CCallButtonDHPict.TabIndex = 632;
+			this.CCallButtonDHPict.TabStop = false;
 			// 
-			// COffTowerArtPict
+			// CCallButtonDPict
 			// 
-			this.COffTowerArtPict.Image = ((System.Drawing.Image)(resources.GetObject("COffTowerArtPict.Image")));
-			this.COffTowerArtPict.Location = new System.Drawing.Point(1368, 916);
-			this.COffTowerArtPict.Name = "COffTowerArtPict";
-			this.COffTowerArtPict.Size = new System.Drawing.Size(100, 42);
-			this.COffTowerArtPict.TabIndex = 644;
-			this.COffTowerArtPict.TabStop = false;
+			this.CCallButtonDPict.Image = ((System.Drawing.Image)(resources.GetObject("CCallButtonDPict.Image")));
+			this.CCallButtonDPict.Location = new System.Drawing.Point(1472, 738);
+			this.CCallButtonDPict.Name = "CCallButtonDPict";
+			this.CCallButtonDPict.Size = new System.Drawing.Size(254, 43);
+			this.CCallButtonDPict.TabIndex = 631;
+			this.CCallButtonDPict.TabStop = false;
 			// 
-			// CPlayerDisplayDefaultPict
+			// CCallButtonUDPict
 			// 
-			this.CPlayerDisplayDefaultPict.Image = ((System.Drawing.Image)(resources.GetObject("CPlayerDisplayDefaultPict.Image")));
-			this.CPlayerDisplayDefaultPict.Location = new System.Drawing.Point(1368, 960);
-			this.CPlayerDisplayDefaultPict.Name = "CPlayerDisplayDefaultPict";
-			this.CPlayerDisplayDefaultPict.Size = new System.Drawing.Size(100, 42);
-			this.CPlayerDisplayDefaultPict.TabIndex = 645;
-			this.CPlayerDisplayDefaultPict.TabStop = false;
+			this.CCallButtonUDPict.Image = ((System.Drawing.Image)(resources.GetObject("CCallButtonUDPict.Image")));
+			this.CCallButtonUDPict.Location = new System.Drawing.Point(1472, 694);
+			this.CCallButtonUDPict.Name = "CCallButtonUDPict";
+			this.CCallButtonUDPict.Size = new System.Drawing.Size(254, 43);
+			this.CCallButtonUDPict.TabIndex = 630;
+			this.CCallButtonUDPict.TabStop = false;
 			// 
-			// CPlayerDisplayGraphPict
+			// CCallButtonUHPict
 			// 
-			this.CPlayerDisplayGraphPict.Image = ((System.Drawing.Image)(resources.GetObject("CPlayerDisplayGraphPict.Image")));
-			this.CPlayerDisplayGraphPict.Location = new System.Drawing.Point(1368, 1004);
-			this.CPlayerDisplayGraphPict.Name = "CPlayerDisplayGraphPict";
-			this.CPlayerDisplayGraphPict.Size = new System.Drawing.Size(100, 43);
-			this.CPlayerDisplayGraphPict.TabIndex = 648;
-			this.CPlayerDisplayGraphPict.TabStop = false;
+			this.CCallButtonUHPict.Image = ((System.Drawing.Image)(resources.GetObject("CCallButtonUHPict.Image")));
+			this.CCallButtonUHPict.Location = new System.Drawing.Point(1472, 650);
+			this.CCallButtonUHPict.Name = "CCallButtonUHPict";
+			this.CCallButtonUHPict.Size = new System.Drawing.Size(254, 42);
+			this.CCallButtonUHPict.TabIndex = 629;
+			this.CCallButtonUHPict.TabStop = false;
 			// 
-			// CBody4SwitchPict
+			// CCallButtonUPict
 			// 
-			this.CBody4SwitchPict.Image = ((System.Drawing.Image)(resources.GetObject("CBody4SwitchPict.Image")));
-			this.CBody4SwitchPict.Location = new System.Drawing.Point(1268, 1004);
-			this.CBody4SwitchPict.Name = "CBody4SwitchPict";
-			this.CBody4SwitchPict.Size = new System.Drawing.Size(100, 43);
-			this.CBody4SwitchPict.TabIndex = 647;
-			this.CBody4SwitchPict.TabStop = false;
+			this.CCallButtonUPict.Image = ((System.Drawing.Image)(resources.GetObject("CCallButtonUPict.Image")));
+			this.CCallButtonUPict.Location = new System.Drawing.Point(1472, 606);
+			this.CCallButtonUPict.Name = "CCallButtonUPict";
+			this.CCallButtonUPict.Size = new System.Drawing.Size(254, 42);
+			this.CCallButtonUPict.TabIndex = 628;
+			this.CCallButtonUPict.TabStop = false;
 			// 
-			// CBody5StatusPict
+			// CPlayerButtonDDPict
 			// 
-			this.CBody5StatusPict.Image = ((System.Drawing.Image)(resources.GetObject("CBody5StatusPict.Image")));
-			this.CBody5StatusPict.Location = new System.Drawing.Point(1168, 1004);
-			this.CBody5StatusPict.Name = "CBody5StatusPict";
-			this.CBody5StatusPict.Size = new System.Drawing.Size(100, 43);
-			this.CBody5StatusPict.TabIndex = 646;
-			this.CBody5StatusPict.TabStop = false;
+			this.CPlayerButtonDDPict.Image = ((System.Drawing.Image)(resources.GetObject("CPlayerButtonDDPict.Image")));
+			this.CPlayerButtonDDPict.Location = new System.Drawing.Point(1168, 827);
+			this.CPlayerButtonDDPict.Name = "CPlayerButtonDDPict";
+			this.CPlayerButtonDDPict.Size = new System.Drawing.Size(300, 44);
+			this.CPlayerButtonDDPict.TabIndex = 627;
+			this.CPlayerButtonDDPict.TabStop = false;
 			// 
-			// CBodyTimeButtonPict
+			// CPlayerButtonDHPict
 			// 
-			this.CBodyTimeButtonPict.Image = ((System.Drawing.Image)(resources.GetObject("CBodyTimeButtonPict.Image")));
-			this.CBodyTimeButtonPict.Location = new System.Drawing.Point(1368, 1049);
-			this.CBodyTimeButtonPict.Name = "CBodyTimeButtonPict";
-			this.CBodyTimeButtonPict.Size = new System.Drawing.Size(100, 42);
-			this.CBodyTimeButtonPict.TabIndex = 651;
-			this.CBodyTimeButtonPict.TabStop = false;
+			this.CPlayerButtonDHPict.Image = ((System.Drawing.Image)(resources.GetObject("CPlayerButtonDHPict.Image")));
+			this.CPlayerButtonDHPict.Location = new System.Drawing.Point(1168, 783);
+			this.CPlayerButtonDHPict.Name = "CPlayerButtonDHPict";
+			this.CPlayerButtonDHPict.Size = new System.Drawing.Size(300, 44);
+			this.CPlayerButtonDHPict.TabIndex = 626;
+			this.CPlayerButtonDHPict.TabStop = false;
 			// 
-			// CCloseDownPict
+			// CPlayerButtonDPict
 			// 
-			this.CCloseDownPict.Image = ((System.Drawing.Image)(resources.GetObject("CCloseDownPict.Image")));
-			this.CCloseDownPict.Location = new System.Drawing.Point(1268, 1049);
-			this.CCloseDownPict.Name = "CCloseDownPict";
-			this.CCloseDownPict.Size = new System.Drawing.Size(100, 42);
-			this.CCloseDownPict.TabIndex = 650;
-			this.CCloseDownPict.TabStop = false;
+			this.CPlayerButtonDPict.Image = ((System.Drawing.Image)(resources.GetObject("CPlayerButtonDPict.Image")));
+			this.CPlayerButtonDPict.Location = new System.Drawing.Point(1168, 738);
+			this.CPlayerButtonDPict.Name = "CPlayerButtonDPict";
+			this.CPlayerButtonDPict.Size = new System.Drawing.Size(300, 45);
+			this.CPlayerButtonDPict.TabIndex = 625;
+			this.CPlayerButtonDPict.TabStop = false;
 			// 
-			// CCloNamePict
+			// CPlayerButtonUDPict
 			// 
-			this.CCloNamePict.Image = ((System.Drawing.Image)(resources.GetObject("CCloNamePict.Image")));
-			this.CCloNamePict.Location = new System.Drawing.Point(1168, 1049);
-			this.CCloNamePict.Name = "CCloNamePict";
-			this.CCloNamePict.Size = new System.Drawing.Size(100, 42);
-			this.CCloNamePict.TabIndex = 649;
-			this.CCloNamePict.TabStop = false;
+			this.CPlayerButtonUDPict.Image = ((System.Drawing.Image)(resources.GetObject("CPlayerButtonUDPict.Image")));
+			this.CPlayerButtonUDPict.Location = new System.Drawing.Point(1168, 694);
+			this.CPlayerButtonUDPict.Name = "CPlayerButtonUDPict";
+			this.CPlayerButtonUDPict.Size = new System.Drawing.Size(300, 44);
+			this.CPlayerButtonUDPict.TabIndex = 624;
+			this.CPlayerButtonUDPict.TabStop = false;
+			// 
+			// CPlayerButtonUHPict
+			// 
+			this.CPlayerButtonUHPict.Image = ((System.Drawing.Image)(resources.GetObject("CPlayerButtonUHPict.Image")));
+			this.CPlayerButtonUHPict.Location = new System.Drawing.Point(1168, 650);
+			this.CPlayerButtonUHPict.Name = "CPlayerButtonUHPict";
+			this.CPlayerButtonUHPict.Size = new System.Drawing.Size(300, 44);
+			this.CPlayerButtonUHPict.TabIndex = 623;
+			this.CPlayerButtonUHPict.TabStop = false;
+			// 
+			// CPlayerButtonUPict
+			// 
+			this.CPlayerButtonUPict.Image = ((System.Drawing.Image)(resources.GetObject("CPlayerButtonUPict.Image")));
+			this.CPlayerButtonUPict.Location = new System.Drawing.Point(1168, 606);
+			this.CPlayerButtonUPict.Name = "CPlayerButtonUPict";
+			this.CPlayerButtonUPict.Size = new System.Drawing.Size(300, 44);
+			this.CPlayerButtonUPict.TabIndex = 622;
+			this.CPlayerButtonUPict.TabStop = false;
+			// 
+			// CFollowLeftDisabledPict
+			// 
+			this.CFollowLeftDisabledPict.Image = ((System.Drawing.Image)(resources.GetObject("CFollowLeftDisabledPict.Image")));
+			this.CFollowLeftDisabledPict.Location = new System.Drawing.Point(1168, 916);
+			this.CFollowLeftDisabledPict.Name = "CFollowLeftDisabledPict";
+			this.CFollowLeftDisabledPict.Size = new System.Drawing.Size(100, 42);
+			this.CFollowLeftDisabledPict.TabIndex = 640;
+			this.CFollowLeftDisabledPict.TabStop = false;
+			// 
+			// CFollowLeftNormalPict
+			// 
+			this.CFollowLeftNormalPict.Image = ((System.Drawing.Image)(resources.GetObject("CFollowLeftNormalPict.Image")));
+			this.CFollowLeftNormalPict.Location = new System.Drawing.Point(1168, 960);
+			this.CFollowLeftNormalPict.Name = "CFollowLeftNormalPict";
+			this.CFollowLeftNormalPict.Size = new System.Drawing.Size(100, 42);
+			this.CFollowLeftNormalPict.TabIndex = 641;
+			this.CFollowLeftNormalPict.TabStop = false;
+			// 
+			// CFollowCenterDisabledPict
+			// 
+			this.CFollowCenterDisabledPict.Image = ((System.Drawing.Image)(resources.GetObject("CFollowCenterDisabledPict.Image")));
+			this.CFollowCenterDisabledPict.Location = new System.Drawing.Point(1268, 916);
+			this.CFollowCenterDisabledPict.Name = "CFollowCenterDisabledPict";
+			this.CFollowCenterDisabledPict.Size = new System.Drawing.Size(100, 42);
+			this.CFollowCenterDisabledPict.TabIndex = 642;
+			this.CFollowCenterDisabledPict.TabStop = false;
+			// 
+			// CFollowCenterNormalPict
+			// 
+			this.CFollowCenterNormalPict.Image = ((System.Drawing.Image)(resources.GetObject("CFollowCenterNormalPict.Image")));
+			this.CFollowCenterNormalPict.Location = new System.Drawing.Point(1268, 960);
+			this.CFollowCenterNormalPict.Name = "CFollowCenterNormalPict";
+			this.CFollowCenterNormalPict.Size = new System.Drawing.Size(100, 42);
+			this.CFollowCenterNormalPict.TabIndex = 643;
+			this.CFollowCenterNormalPict.TabStop = false;
+			// 
+			// CFollowRightDisabledPict
+			// 
+			this.CFollowRightDisabledPict.Image = ((System.Drawing.Image)(resources.GetObject("CFollowRightDisabledPict.Image")));
+			this.CFollowRightDisabledPict.Location = new System.Drawing.Point(1368, 916);
+			this.CFollowRightDisabledPict.Name = "CFollowRightDisabledPict";
+			this.CFollowRightDisabledPict.Size = new System.Drawing.Size(100, 42);
+			this.CFollowRightDisabledPict.TabIndex = 644;
+			this.CFollowRightDisabledPict.TabStop = false;
+			// 
+			// CFollowRightNormalPict
+			// 
+			this.CFollowRightNormalPict.Image = ((System.Drawing.Image)(resources.GetObject("CFollowRightNormalPict.Image")));
+			this.CFollowRightNormalPict.Location = new System.Drawing.Point(1368, 960);
+			this.CFollowRightNormalPict.Name = "CFollowRightNormalPict";
+			this.CFollowRightNormalPict.Size = new System.Drawing.Size(100, 42);
+			this.CFollowRightNormalPict.TabIndex = 645;
+			this.CFollowRightNormalPict.TabStop = false;
+			// 
+			// CFollowRightHilitPict
+			// 
+			this.CFollowRightHilitPict.Image = ((System.Drawing.Image)(resources.GetObject("CFollowRightHilitPict.Image")));
+			this.CFollowRightHilitPict.Location = new System.Drawing.Point(1368, 1004);
+			this.CFollowRightHilitPict.Name = "CFollowRightHilitPict";
+			this.CFollowRightHilitPict.Size = new System.Drawing.Size(100, 43);
+			this.CFollowRightHilitPict.TabIndex = 648;
+			this.CFollowRightHilitPict.TabStop = false;
+			// 
+			// CFollowCenterHilitPict
+			// 
+			this.CFollowCenterHilitPict.Image = ((System.Drawing.Image)(resources.GetObject("CFollowCenterHilitPict.Image")));
+			this.CFollowCenterHilitPict.Location = new System.Drawing.Point(1268, 1004);
+			this.CFollowCenterHilitPict.Name = "CFollowCenterHilitPict";
+			this.CFollowCenterHilitPict.Size = new System.Drawing.Size(100, 43);
+			this.CFollowCenterHilitPict.TabIndex = 647;
+			this.CFollowCenterHilitPict.TabStop = false;
+			// 
+			// CFollowLeftHilitPict
+			// 
+			this.CFollowLeftHilitPict.Image = ((System.Drawing.Image)(resources.GetObject("CFollowLeftHilitPict.Image")));
+			this.CFollowLeftHilitPict.Location = new System.Drawing.Point(1168, 1004);
+			this.CFollowLeftHilitPict.Name = "CFollowLeftHilitPict";
+			this.CFollowLeftHilitPict.Size = new System.Drawing.Size(100, 43);
+			this.CFollowLeftHilitPict.TabIndex = 646;
+			this.CFollowLeftHilitPict.TabStop = false;
+			// 
+			// CFollowRightActivePict
+			// 
+			this.CFollowRightActivePict.Image = ((System.Drawing.Image)(resources.GetObject("CFollowRightActivePict.Image")));
+			this.CFollowRightActivePict.Location = new System.Drawing.Point(1368, 1049);
+			this.CFollowRightActivePict.Name = "CFollowRightActivePict";
+			this.CFollowRightActivePict.Size = new System.Drawing.Size(100, 42);
+			this.CFollowRightActivePict.TabIndex = 651;
+			this.CFollowRightActivePict.TabStop = false;
+			// 
+			// CFollowCenterActivePict
+			// 
+			this.CFollowCenterActivePict.Image = ((System.Drawing.Image)(resources.GetObject("CFollowCenterActivePict.Image")));
+			this.CFollowCenterActivePict.Location = new System.Drawing.Point(1268, 1049);
+			this.CFollowCenterActivePict.Name = "CFollowCenterActivePict";
+			this.CFollowCenterActivePict.Size = new System.Drawing.Size(100, 42);
+			this.CFollowCenterActivePict.TabIndex = 650;
+			this.CFollowCenterActivePict.TabStop = false;
+			// 
+			// CFollowLeftActivePict
+			// 
+			this.CFollowLeftActivePict.Image = ((System.Drawing.Image)(resources.GetObject("CFollowLeftActivePict.Image")));
+			this.CFollowLeftActivePict.Location = new System.Drawing.Point(1168, 1049);
+			this.CFollowLeftActivePict.Name = "CFollowLeftActivePict";
+			this.CFollowLeftActivePict.Size = new System.Drawing.Size(100, 42);
+			this.CFollowLeftActivePict.TabIndex = 649;
+			this.CFollowLeftActivePict.TabStop = false;
 			// 
 			// CMinimizeDownPict
 			// 
@@ -1077,93 +1076,93 @@ namespace BitmapsStudy
 			this.CMinimizeHighlightPict.TabIndex = 657;
 			this.CMinimizeHighlightPict.TabStop = false;
 			// 
-			// CTranspPict
+			// CPlayerTab1BackPict
 			// 
-			this.CTranspPict.Image = ((System.Drawing.Image)(resources.GetObject("CTranspPict.Image")));
-			this.CTranspPict.Location = new System.Drawing.Point(1472, 914);
-			this.CTranspPict.Margin = new System.Windows.Forms.Padding(0);
-			this.CTranspPict.Name = "CTranspPict";
-			this.CTranspPict.Size = new System.Drawing.Size(240, 52);
-			this.CTranspPict.TabIndex = 660;
-			this.CTranspPict.TabStop = false;
+			this.CPlayerTab1BackPict.Image = ((System.Drawing.Image)(resources.GetObject("CPlayerTab1BackPict.Image")));
+			this.CPlayerTab1BackPict.Location = new System.Drawing.Point(1472, 914);
+			this.CPlayerTab1BackPict.Margin = new System.Windows.Forms.Padding(0);
+			this.CPlayerTab1BackPict.Name = "CPlayerTab1BackPict";
+			this.CPlayerTab1BackPict.Size = new System.Drawing.Size(240, 52);
+			this.CPlayerTab1BackPict.TabIndex = 660;
+			this.CPlayerTab1BackPict.TabStop = false;
 			// 
-			// CCallButtonGPict
+			// CPlayerTab1FrontPict
 			// 
-			this.CCallButtonGPict.Image = ((System.Drawing.Image)(resources.GetObject("CCallButtonGPict.Image")));
-			this.CCallButtonGPict.Location = new System.Drawing.Point(1472, 960);
-			this.CCallButtonGPict.Margin = new System.Windows.Forms.Padding(0);
-			this.CCallButtonGPict.Name = "CCallButtonGPict";
-			this.CCallButtonGPict.Size = new System.Drawing.Size(240, 52);
-			this.CCallButtonGPict.TabIndex = 661;
-			this.CCallButtonGPict.TabStop = false;
+			this.CPlayerTab1FrontPict.Image = ((System.Drawing.Image)(resources.GetObject("CPlayerTab1FrontPict.Image")));
+			this.CPlayerTab1FrontPict.Location = new System.Drawing.Point(1472, 960);
+			this.CPlayerTab1FrontPict.Margin = new System.Windows.Forms.Padding(0);
+			this.CPlayerTab1FrontPict.Name = "CPlayerTab1FrontPict";
+			this.CPlayerTab1FrontPict.Size = new System.Drawing.Size(240, 52);
+			this.CPlayerTab1FrontPict.TabIndex = 661;
+			this.CPlayerTab1FrontPict.TabStop = false;
 			// 
-			// CPauseButtonGPict
+			// CPlayerTab2BackPict
 			// 
-			this.CPauseButtonGPict.Image = ((System.Drawing.Image)(resources.GetObject("CPauseButtonGPict.Image")));
-			this.CPauseButtonGPict.Location = new System.Drawing.Point(1472, 1014);
-			this.CPauseButtonGPict.Margin = new System.Windows.Forms.Padding(0);
-			this.CPauseButtonGPict.Name = "CPauseButtonGPict";
-			this.CPauseButtonGPict.Size = new System.Drawing.Size(240, 51);
-			this.CPauseButtonGPict.TabIndex = 662;
-			this.CPauseButtonGPict.TabStop = false;
+			this.CPlayerTab2BackPict.Image = ((System.Drawing.Image)(resources.GetObject("CPlayerTab2BackPict.Image")));
+			this.CPlayerTab2BackPict.Location = new System.Drawing.Point(1472, 1014);
+			this.CPlayerTab2BackPict.Margin = new System.Windows.Forms.Padding(0);
+			this.CPlayerTab2BackPict.Name = "CPlayerTab2BackPict";
+			this.CPlayerTab2BackPict.Size = new System.Drawing.Size(240, 51);
+			this.CPlayerTab2BackPict.TabIndex = 662;
+			this.CPlayerTab2BackPict.TabStop = false;
 			// 
-			// CFollowButtonUPict
+			// CPlayerTab2FrontPict
 			// 
-			this.CFollowButtonUPict.Image = ((System.Drawing.Image)(resources.GetObject("CFollowButtonUPict.Image")));
-			this.CFollowButtonUPict.Location = new System.Drawing.Point(1472, 1058);
-			this.CFollowButtonUPict.Margin = new System.Windows.Forms.Padding(0);
-			this.CFollowButtonUPict.Name = "CFollowButtonUPict";
-			this.CFollowButtonUPict.Size = new System.Drawing.Size(240, 52);
-			this.CFollowButtonUPict.TabIndex = 663;
-			this.CFollowButtonUPict.TabStop = false;
+			this.CPlayerTab2FrontPict.Image = ((System.Drawing.Image)(resources.GetObject("CPlayerTab2FrontPict.Image")));
+			this.CPlayerTab2FrontPict.Location = new System.Drawing.Point(1472, 1058);
+			this.CPlayerTab2FrontPict.Margin = new System.Windows.Forms.Padding(0);
+			this.CPlayerTab2FrontPict.Name = "CPlayerTab2FrontPict";
+			this.CPlayerTab2FrontPict.Size = new System.Drawing.Size(240, 52);
+			this.CPlayerTab2FrontPict.TabIndex = 663;
+			this.CPlayerTab2FrontPict.TabStop = false;
 			// 
-			// CFollowButtonDPict
+			// CIvonaPict
 			// 
-			this.CFollowButtonDPict.Image = ((System.Drawing.Image)(resources.GetObject("CFollowButtonDPict.Image")));
-			this.CFollowButtonDPict.Location = new System.Drawing.Point(138, 129);
-			this.CFollowButtonDPict.Name = "CFollowButtonDPict";
-			this.CFollowButtonDPict.Size = new System.Drawing.Size(162, 48);
-			this.CFollowButtonDPict.TabIndex = 265;
-			this.CFollowButtonDPict.TabStop = false;
+			this.CIvonaPict.Image = ((System.Drawing.Image)(resources.GetObject("CIvonaPict.Image")));
+			this.CIvonaPict.Location = new System.Drawing.Point(138, 129);
+			this.CIvonaPict.Name = "CIvonaPict";
+			this.CIvonaPict.Size = new System.Drawing.Size(162, 48);
+			this.CIvonaPict.TabIndex = 265;
+			this.CIvonaPict.TabStop = false;
 			// 
-			// CFollowButtonHPict
+			// CPlayerBGPrimaryPict
 			// 
-			this.CFollowButtonHPict.Image = ((System.Drawing.Image)(resources.GetObject("CFollowButtonHPict.Image")));
-			this.CFollowButtonHPict.Location = new System.Drawing.Point(968, 1242);
-			this.CFollowButtonHPict.Name = "CFollowButtonHPict";
-			this.CFollowButtonHPict.Size = new System.Drawing.Size(718, 575);
-			this.CFollowButtonHPict.TabIndex = 664;
-			this.CFollowButtonHPict.TabStop = false;
+			this.CPlayerBGPrimaryPict.Image = ((System.Drawing.Image)(resources.GetObject("CPlayerBGPrimaryPict.Image")));
+			this.CPlayerBGPrimaryPict.Location = new System.Drawing.Point(968, 1242);
+			this.CPlayerBGPrimaryPict.Name = "CPlayerBGPrimaryPict";
+			this.CPlayerBGPrimaryPict.Size = new System.Drawing.Size(718, 575);
+			this.CPlayerBGPrimaryPict.TabIndex = 664;
+			this.CPlayerBGPrimaryPict.TabStop = false;
 			// 
-			// CFollowButtonGPict
+			// CCompanyLogoBellavexVoiceAssistPict
 			// 
-			this.CFollowButtonGPict.Image = ((System.Drawing.Image)(resources.GetObject("CFollowButtonGPict.Image")));
-			this.CFollowButtonGPict.Location = new System.Drawing.Point(1558, 0);
-			this.CFollowButtonGPict.Name = "CFollowButtonGPict";
-			this.CFollowButtonGPict.Size = new System.Drawing.Size(118, 26);
-			this.CFollowButtonGPict.SizeMode = System.Windows.Forms.PictureBoxSizeMode.AutoSize;
-			this.CFollowButtonGPict.TabIndex = 665;
-			this.CFollowButtonGPict.TabStop = false;
+			this.CCompanyLogoBellavexVoiceAssistPict.Image = ((System.Drawing.Image)(resources.GetObject("CCompanyLogoBellavexVoiceAssistPict.Image")));
+			this.CCompanyLogoBellavexVoiceAssistPict.Location = new System.Drawing.Point(1558, 0);
+			this.CCompanyLogoBellavexVoiceAssistPict.Name = "CCompanyLogoBellavexVoiceAssistPict";
+			this.CCompanyLogoBellavexVoiceAssistPict.Size = new System.Drawing.Size(118, 26);
+			this.CCompanyLogoBellavexVoiceAssistPict.SizeMode = System.Windows.Forms.PictureBoxSizeMode.AutoSize;
+			this.CCompanyLogoBellavexVoiceAssistPict.TabIndex = 665;
+			this.CCompanyLogoBellavexVoiceAssistPict.TabStop = false;
 			// 
-			// CTimeButtonUPict
+			// CNuancePict
 			// 
-			this.CTimeButtonUPict.Image = ((System.Drawing.Image)(resources.GetObject("CTimeButtonUPict.Image")));
-			this.CTimeButtonUPict.Location = new System.Drawing.Point(316, 129);
-			this.CTimeButtonUPict.Name = "CTimeButtonUPict";
-			this.CTimeButtonUPict.Size = new System.Drawing.Size(79, 21);
-			this.CTimeButtonUPict.SizeMode = System.Windows.Forms.PictureBoxSizeMode.AutoSize;
-			this.CTimeButtonUPict.TabIndex = 666;
-			this.CTimeButtonUPict.TabStop = false;
+			this.CNuancePict.Image = ((System.Drawing.Image)(resources.GetObject("CNuancePict.Image")));
+			this.CNuancePict.Location = new System.Drawing.Point(316, 129);
+			this.CNuancePict.Name = "CNuancePict";
+			this.CNuancePict.Size = new System.Drawing.Size(79, 21);
+			this.CNuancePict.SizeMode = System.Windows.Forms.PictureBoxSizeMode.AutoSize;
+			this.CNuancePict.TabIndex = 666;
+			this.CNuancePict.TabStop = false;
 			// 
-			// CTimeButtonDPict
+			// CCompanyLogoCyreTecPict
 			// 
-			this.CTimeButtonDPict.Image = ((System.Drawing.Image)(resources.GetObject("CTimeButtonDPict.Image")));
-			this.CTimeButtonDPict.Location = new System.Drawing.Point(1852, 0);
-			this.CTimeButtonDPict.Name = "CTimeButtonDPict";
-			this.CTimeButtonDPict.Size = new System.Drawing.Size(131, 26);
-			this.CTimeButtonDPict.SizeMode = System.Windows.Forms.PictureBoxSizeMode.AutoSize;
-			this.CTimeButtonDPict.TabIndex = 665;
-			this.CTimeButtonDPict.TabStop = false;
+			this.CCompanyLogoCyreTecPict.Image = ((System.Drawing.Image)(resources.GetObject("CCompanyLogoCyreTecPict.Image")));
+			this.CCompanyLogoCyreTecPict.Location = new System.Drawing.Point(1852, 0);
+			this.CCompanyLogoCyreTecPict.Name = "CCompanyLogoCyreTecPict";
+			this.CCompanyLogoCyreTecPict.Size = new System.Drawing.Size(131, 26);
+			this.CCompanyLogoCyreTecPict.SizeMode = System.Windows.Forms.PictureBoxSizeMode.AutoSize;
+			this.CCompanyLogoCyreTecPict.TabIndex = 665;
+			this.CCompanyLogoCyreTecPict.TabStop = false;
 			// 
 			// CTimeButtonHPict
 			// 
@@ -1180,140 +1179,140 @@ namespace BitmapsStudy
 			this.AutoScaleBaseSize = new System.Drawing.Size(10, 24);
 			this.ClientSize = new System.Drawing.Size(3010, 2062);
 			this.Controls.Add(this.CTimeButtonHPict);
-			this.Controls.Add(this.CTimeButtonUPict);
-			this.Controls.Add(this.CTimeButtonDPict);
-			this.Controls.Add(this.CFollowButtonGPict);
-			this.Controls.Add(this.CFollowButtonHPict);
-			this.Controls.Add(this.CFollowButtonUPict);
-			this.Controls.Add(this.CPauseButtonGPict);
-			this.Controls.Add(this.CCallButtonGPict);
-			this.Controls.Add(this.CTranspPict);
-			this.Controls.Add(this.CBodyTimeButtonPict);
-			this.Controls.Add(this.CCloseDownPict);
-			this.Controls.Add(this.CCloNamePict);
-			this.Controls.Add(this.CPlayerDisplayGraphPict);
-			this.Controls.Add(this.CBody4SwitchPict);
-			this.Controls.Add(this.CBody5StatusPict);
-			this.Controls.Add(this.CPlayerDisplayDefaultPict);
-			this.Controls.Add(this.COffTowerArtPict);
-			this.Controls.Add(this.CTranspSPict);
-			this.Controls.Add(this.CMessageButtonDPict);
-			this.Controls.Add(this.CMessageButtonHPict);
+			this.Controls.Add(this.CNuancePict);
+			this.Controls.Add(this.CCompanyLogoCyreTecPict);
+			this.Controls.Add(this.CCompanyLogoBellavexVoiceAssistPict);
+			this.Controls.Add(this.CPlayerBGPrimaryPict);
+			this.Controls.Add(this.CPlayerTab2FrontPict);
+			this.Controls.Add(this.CPlayerTab2BackPict);
+			this.Controls.Add(this.CPlayerTab1FrontPict);
+			this.Controls.Add(this.CPlayerTab1BackPict);
+			this.Controls.Add(this.CFollowRightActivePict);
+			this.Controls.Add(this.CFollowCenterActivePict);
+			this.Controls.Add(this.CFollowLeftActivePict);
+			this.Controls.Add(this.CFollowRightHilitPict);
+			this.Controls.Add(this.CFollowCenterHilitPict);
+			this.Controls.Add(this.CFollowLeftHilitPict);
+			this.Controls.Add(this.CFollowRightNormalPict);
+			this.Controls.Add(this.CFollowRightDisabledPict);
+			this.Controls.Add(this.CFollowCenterNormalPict);
+			this.Controls.Add(this.CFollowCenterDisabledPict);
+			this.Controls.Add(this.CFollowLeftNormalPict);
+			this.Controls.Add(this.CFollowLeftDisabledPict);
+			this.Controls.Add(this.CPlayerButtonGPict);
+			this.Controls.Add(this.CMessageButtonGPict);
+			this.Controls.Add(this.CMessageButtonUDPict);
+			this.Controls.Add(this.CMessageButtonUHPict);
 			this.Controls.Add(this.CMessageButtonUPict);
-			this.Controls.Add(this.CFollowRUPict);
-			this.Controls.Add(this.CPauseButtonHPict);
-			this.Controls.Add(this.CPlayButtonDPict);
-			this.Controls.Add(this.CPlayButtonHPict);
-			this.Controls.Add(this.CPlayButtonUPict);
-			this.Controls.Add(this.CFollowCGPict);
-			this.Controls.Add(this.CFollowLDPict);
-			this.Controls.Add(this.CFollowLHPict);
-			this.Controls.Add(this.CFollowLGPict);
-			this.Controls.Add(this.CFollowLUPict);
-			this.Controls.Add(this.CPauseButtonUPict);
+			this.Controls.Add(this.CCallButtonGPict);
+			this.Controls.Add(this.CCallButtonDDPict);
+			this.Controls.Add(this.CCallButtonDHPict);
 			this.Controls.Add(this.CCallButtonDPict);
-			this.Controls.Add(this.CCallButtonHPict);
+			this.Controls.Add(this.CCallButtonUDPict);
+			this.Controls.Add(this.CCallButtonUHPict);
 			this.Controls.Add(this.CCallButtonUPict);
-			this.Controls.Add(this.CHangupButtonDPict);
-			this.Controls.Add(this.CHangupButtonHPict);
-			this.Controls.Add(this.CHangupButtonUPict);
-			this.Controls.Add(this.CTranspLPict);
-			this.Controls.Add(this.CFollowRGPict);
-			this.Controls.Add(this.CFollowRDPict);
-			this.Controls.Add(this.CFollowRHPict);
-			this.Controls.Add(this.CFollowCUPict);
-			this.Controls.Add(this.CFollowCDPict);
-			this.Controls.Add(this.CFollowCHPict);
-			this.Controls.Add(this.CHeaderLongPict);
-			this.Controls.Add(this.CCloseButtonHighlightPict);
-			this.Controls.Add(this.CHeaderShortPict);
-			this.Controls.Add(this.CPauseButtonDPict);
-			this.Controls.Add(this.CIntercomColorPict);
-			this.Controls.Add(this.CModelStudentColorPict);
+			this.Controls.Add(this.CPlayerButtonDDPict);
+			this.Controls.Add(this.CPlayerButtonDHPict);
+			this.Controls.Add(this.CPlayerButtonDPict);
+			this.Controls.Add(this.CPlayerButtonUDPict);
+			this.Controls.Add(this.CPlayerButtonUHPict);
+			this.Controls.Add(this.CPlayerButtonUPict);
 			this.Controls.Add(this.CTeacherControlColorPict);
-			this.Controls.Add(this.CSpeedLinePict);
-			this.Controls.Add(this.CBody2DispPict);
-			this.Controls.Add(this.CBodyNonePict);
-			this.Controls.Add(this.CCloseButtonPict);
-			this.Controls.Add(this.CFollowButtonDPict);
-			this.Controls.Add(this.CChatEdgePict);
-			this.Controls.Add(this.CChatHighlightPict);
-			this.Controls.Add(this.CBody2PlayerPict);
-			this.Controls.Add(this.CBody1ChatPict);
+			this.Controls.Add(this.CModelStudentColorPict);
+			this.Controls.Add(this.CIntercomColorPict);
+			this.Controls.Add(this.CBGSpeedPict);
+			this.Controls.Add(this.CPlayerDisplayGraphBGPict);
+			this.Controls.Add(this.CPlayerDisplayDefaultBGPict);
+			this.Controls.Add(this.CAppMinimizeDisabledPict);
+			this.Controls.Add(this.CAppCloseDisabledPict);
+			this.Controls.Add(this.CAppMinimizeHighlightPict);
+			this.Controls.Add(this.CAppMinimizeDownPict);
+			this.Controls.Add(this.CAppMinimizePict);
+			this.Controls.Add(this.CAppCloseHighlightPict);
+			this.Controls.Add(this.CAppClosedownPict);
+			this.Controls.Add(this.CAppClosePict);
+			this.Controls.Add(this.CHeaderLongPict);
+			this.Controls.Add(this.CHeaderShortPict);
+			this.Controls.Add(this.CCompanyLogoPict);
+			this.Controls.Add(this.CIvonaPict);
+			this.Controls.Add(this.CBGChatPlayerPict);
+			this.Controls.Add(this.CBGChatPict);
 			this.Controls.Add(this.CPlayerAndChatBGPict);
 			this.Controls.Add(this.CPlayerBGPict);
-			this.Controls.Add(this.CBody3DispPict);
-			this.Controls.Add(this.CBody1DispPict);
+			this.Controls.Add(this.CBGPlayerAndChatPict);
+			this.Controls.Add(this.CBGPlayerOnlyPict);
+			this.Controls.Add(this.CBGChatOnlyPict);
+			this.Controls.Add(this.CBGNonePict);
 			this.Controls.Add(this.CMinimizeDownPict);
 			this.Controls.Add(this.CMinimizeHighlightPict);
 			this.Name = "Study";
 			this.Text = "Study";
-			((System.ComponentModel.ISupportInitialize)(this.CChatEdgePict)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.CChatHighlightPict)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.CBody2PlayerPict)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.CBody1ChatPict)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.CBGChatPlayerPict)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.CBGChatPict)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.CPlayerAndChatBGPict)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.CPlayerBGPict)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.CBody3DispPict)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.CBody1DispPict)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.CBody2DispPict)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.CBodyNonePict)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.CCloseButtonPict)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.CBGPlayerAndChatPict)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.CBGPlayerOnlyPict)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.CBGChatOnlyPict)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.CBGNonePict)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.CHeaderLongPict)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.CCloseButtonHighlightPict)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.CHeaderShortPict)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.CPauseButtonDPict)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.CIntercomColorPict)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.CModelStudentColorPict)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.CCompanyLogoPict)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.CAppMinimizeDisabledPict)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.CAppCloseDisabledPict)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.CAppMinimizeHighlightPict)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.CAppMinimizeDownPict)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.CAppMinimizePict)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.CAppCloseHighlightPict)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.CAppClosedownPict)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.CAppClosePict)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.CPlayerDisplayGraphBGPict)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.CPlayerDisplayDefaultBGPict)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.CBGSpeedPict)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.CTeacherControlColorPict)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.CSpeedLinePict)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.CFollowCDPict)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.CFollowCHPict)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.CFollowCUPict)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.CFollowRGPict)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.CFollowRDPict)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.CFollowRHPict)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.CFollowRUPict)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.CPauseButtonHPict)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.CPlayButtonDPict)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.CPlayButtonHPict)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.CPlayButtonUPict)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.CFollowCGPict)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.CFollowLDPict)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.CFollowLHPict)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.CFollowLGPict)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.CFollowLUPict)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.CPauseButtonUPict)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.CCallButtonDPict)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.CCallButtonHPict)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.CCallButtonUPict)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.CHangupButtonDPict)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.CHangupButtonHPict)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.CHangupButtonUPict)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.CTranspLPict)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.CModelStudentColorPict)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.CIntercomColorPict)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.CPlayerButtonGPict)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.CMessageButtonGPict)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.CMessageButtonUDPict)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.CMessageButtonUHPict)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.CMessageButtonUPict)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.CMessageButtonHPict)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.CMessageButtonDPict)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.CTranspSPict)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.COffTowerArtPict)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.CPlayerDisplayDefaultPict)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.CPlayerDisplayGraphPict)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.CBody4SwitchPict)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.CBody5StatusPict)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.CBodyTimeButtonPict)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.CCloseDownPict)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.CCloNamePict)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.CCallButtonGPict)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.CCallButtonDDPict)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.CCallButtonDHPict)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.CCallButtonDPict)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.CCallButtonUDPict)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.CCallButtonUHPict)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.CCallButtonUPict)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.CPlayerButtonDDPict)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.CPlayerButtonDHPict)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.CPlayerButtonDPict)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.CPlayerButtonUDPict)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.CPlayerButtonUHPict)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.CPlayerButtonUPict)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.CFollowLeftDisabledPict)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.CFollowLeftNormalPict)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.CFollowCenterDisabledPict)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.CFollowCenterNormalPict)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.CFollowRightDisabledPict)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.CFollowRightNormalPict)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.CFollowRightHilitPict)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.CFollowCenterHilitPict)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.CFollowLeftHilitPict)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.CFollowRightActivePict)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.CFollowCenterActivePict)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.CFollowLeftActivePict)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.CMinimizeDownPict)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.CMinimizeHighlightPict)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.CTranspPict)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.CCallButtonGPict)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.CPauseButtonGPict)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.CFollowButtonUPict)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.CFollowButtonDPict)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.CFollowButtonHPict)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.CFollowButtonGPict)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.CTimeButtonUPict)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.CTimeButtonDPict)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.CPlayerTab1BackPict)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.CPlayerTab1FrontPict)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.CPlayerTab2BackPict)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.CPlayerTab2FrontPict)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.CIvonaPict)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.CPlayerBGPrimaryPict)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.CCompanyLogoBellavexVoiceAssistPict)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.CNuancePict)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.CCompanyLogoCyreTecPict)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.CTimeButtonHPict)).EndInit();
 			this.ResumeLayout(false);
 			this.PerformLayout();

@@ -26,9 +26,9 @@ namespace BitmapsStudy.Tests
 					Assert.Same( image, study.GetImage( slot ) );
 				}
 
-				Assert.Same( BoxImage( study, "CBodyNonePict" ), study.GetImage( BrandPropertyType.HeaderShort ) );
-				Assert.Same( BoxImage( study, "CFollowCUPict" ), study.GetImage( BrandPropertyType.BGSpeed ) );
-				Assert.Same( BoxImage( study, "CTimeButtonUPict" ), study.GetImage( BrandPropertyType.Nuance ) );
+				Assert.Same( BoxImage( study, "CHeaderShortPict" ), study.GetImage( BrandPropertyType.HeaderShort ) );
+				Assert.Same( BoxImage( study, "CBGSpeedPict" ), study.GetImage( BrandPropertyType.BGSpeed ) );
+				Assert.Same( BoxImage( study, "CNuancePict" ), study.GetImage( BrandPropertyType.Nuance ) );
 
 				Assert.Null( study.GetImage( BrandPropertyType.PlayerBG_Primary ) );
 				Assert.Null( study.GetImage( BrandPropertyType.PlayerAndChatBG_Primary ) );
@@ -40,17 +40,17 @@ namespace BitmapsStudy.Tests
 		public void DisabledButtonsAreTheFourthOfEachGroup()
 		{
 			using ( Study study = new Study() ) {
-				Assert.Same( BoxImage( study, "CCloseButtonHighlightPict" ), study.GetImage( BrandPropertyType.AppCloseDisabled ) );
-				Assert.Same( BoxImage( study, "CHeaderLongPict" ), study.GetImage( BrandPropertyType.AppMinimizeDisabled ) );
+				Assert.Same( BoxImage( study, "CAppCloseDisabledPict" ), study.GetImage( BrandPropertyType.AppCloseDisabled ) );
+				Assert.Same( BoxImage( study, "CAppMinimizeDisabledPict" ), study.GetImage( BrandPropertyType.AppMinimizeDisabled ) );
 				Assert.NotSame( study.GetImage( BrandPropertyType.AppMinimize ), study.GetImage( BrandPropertyType.AppCloseDisabled ) );
 			}
 		}
 
 		[Theory]
-		[InlineData( Study.AppType.CyreTec, "CTimeButtonDPict" )]
-		[InlineData( Study.AppType.BellavexVoiceAssist, "CFollowButtonGPict" )]
-		[InlineData( Study.AppType.Default, "CCloseButtonPict" )]
-		[InlineData( Study.AppType.Primary, "CCloseButtonPict" )]
+		[InlineData( Study.AppType.CyreTec, "CCompanyLogoCyreTecPict" )]
+		[InlineData( Study.AppType.BellavexVoiceAssist, "CCompanyLogoBellavexVoiceAssistPict" )]
+		[InlineData( Study.AppType.Default, "CCompanyLogoPict" )]
+		[InlineData( Study.AppType.Primary, "CCompanyLogoPict" )]
 		public void CompanyLogoDependsOnEdition( Study.AppType type, string box )
 		{
 			using ( Study study = new Study( type ) ) {
@@ -59,8 +59,8 @@ namespace BitmapsStudy.Tests
 		}
 
 		[Theory]
-		[InlineData( Study.AppType.Primary, "CFollowButtonHPict", "CFollowButtonHPict" )]
-		[InlineData( Study.AppType.CyreTec, "CBody1ChatPict", "CBody2PlayerPict" )]
+		[InlineData( Study.AppType.Primary, "CPlayerBGPrimaryPict", "CPlayerBGPrimaryPict" )]
+		[InlineData( Study.AppType.CyreTec, "CPlayerBGPict", "CPlayerAndChatBGPict" )]
 		public void PlayerBackgroundsDependOnPrimary( Study.AppType type, string playerBox, string playerAndChatBox )
 		{
 			using ( Study study = new Study( type ) ) {
